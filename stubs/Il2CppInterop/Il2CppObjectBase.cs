@@ -1,0 +1,25 @@
+// Stand-in for Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase: a managed view of one native
+// object. A managed class built with new gets a native object of its own class.
+using System;
+using System.Reflection;
+
+namespace Il2CppInterop.Runtime.InteropTypes;
+
+public class Il2CppObjectBase
+{
+    public Il2CppObjectBase(IntPtr pointer)
+    {
+        Pointer = pointer;
+    }
+
+    protected Il2CppObjectBase()
+    {
+        var store = typeof(Il2CppClassPointerStore<>).MakeGenericType(GetType());
+        var klass = (IntPtr) store.GetField("NativeClassPtr", BindingFlags.Public | BindingFlags.Static)!.GetValue(null)!;
+        Pointer = IL2CPP.il2cpp_object_new(klass);
+    }
+
+    public IntPtr Pointer { get; }
+
+    public IntPtr ObjectClass => IL2CPP.ClassOfObject(Pointer);
+}
