@@ -3,7 +3,6 @@ using ST.Animation.ArborEditorExtension;
 using ST.Animation.Model.Local;
 using ST.Animations.ApplicationBusinessRules;
 using ST.Animations.FrameworksAndDrivers.AnimationClipAssets;
-using ST.Animations.Test.Presentations;
 using UnityEngine;
 
 namespace ST.Animations.FrameworksAndDrivers

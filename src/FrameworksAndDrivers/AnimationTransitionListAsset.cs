@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using ST.Animations.ApplicationBusinessRules;
 using ST.Animations.FrameworksAndDrivers.AnimationClipAssets;
+using MELRERO.Animations.FrameworksAndDrivers;
 using UnityEngine;
 
 namespace ST.Animations.FrameworksAndDrivers;
@@ -20,7 +21,7 @@ public class AnimationTransitionListAsset : ScriptableObject
 
         foreach (var transition in transitions)
         {
-            var data = GetAnimationData(transition.animationClipAsset, animationList, animationContainer);
+            var data = GetAnimationData(transition.origin, animationList, animationContainer);
 
             // Several entries with the same source animation append to one shared list. Repeated
             // targets are kept, not removed.
@@ -30,9 +31,9 @@ public class AnimationTransitionListAsset : ScriptableObject
                 transitionDictionary.Add(data, possibleAnimations);
             }
 
-            foreach (var possibleAnimationClipAsset in transition.possibleAnimationClipAssets)
+            foreach (var next in transition.next)
             {
-                var possibleData = GetAnimationData(possibleAnimationClipAsset, animationList, animationContainer);
+                var possibleData = GetAnimationData(next.animationClipAsset, animationList, animationContainer);
                 possibleAnimations.Add(new AnimationSequenceData(possibleData));
             }
         }

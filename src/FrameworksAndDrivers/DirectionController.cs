@@ -5,12 +5,9 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
-using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections;
 using Il2CppSystem.Reflection;
 using Arbor;
-using Unity.Timeline;
 using UnityEngine;
 namespace ST.Animations.FrameworksAndDrivers;
 
@@ -114,6 +111,15 @@ public class DirectionController : Il2CppSystem.Object
     /// </summary>
     public DirectionController(IntPtr pointer) : base(pointer)
     {
+    }
+
+    public unsafe DirectionController(Vector2 vector) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DirectionController>.NativeClassPtr))
+    {
+        // A value-type argument is passed as a pointer to its value.
+        IntPtr* ptr = stackalloc IntPtr[1];
+        *ptr = (IntPtr) (&vector);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, out IntPtr exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
     public unsafe UnityEngine.Vector2 _worldDirection

@@ -5,12 +5,9 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
-using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections;
 using Il2CppSystem.Reflection;
 using Arbor;
-using Unity.Timeline;
 using UnityEngine;
 namespace ST.Animations.FrameworksAndDrivers;
 
@@ -18,7 +15,7 @@ namespace ST.Animations.FrameworksAndDrivers;
 /// Managed wrapper over a native Flippable holding a SpriteRenderer; the flip setter is resolved
 /// below but not exposed as a member here.
 /// </summary>
-public class Flippable : Il2CppSystem.Object
+public class Flippable : Il2CppSystem.Object, ST.Animation.Domain.IFlippable
 {
     private static readonly IntPtr NativeFieldInfoPtr_spriteRenderer;
     

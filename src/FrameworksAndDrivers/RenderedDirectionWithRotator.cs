@@ -10,7 +10,7 @@ using UnityEngine;
 namespace ST.Animations.FrameworksAndDrivers;
 
 // ST.Animations.FrameworksAndDrivers.RenderedDirectionWithRotator
-public class RenderedDirectionWithRotator : Il2CppSystem.Object
+public class RenderedDirectionWithRotator : ST.Geometry.Domain.IRenderedDirection
 {
     // Constructors
     [CallerCount(93)]
@@ -38,7 +38,7 @@ public class RenderedDirectionWithRotator : Il2CppSystem.Object
     private static readonly IntPtr NativeMethodInfoPtr_get_Direction_Public_Virtual_Final_New_get_Vector2_0;
 
     // Properties
-    public virtual unsafe UnityEngine.Vector2 Direction
+    public override unsafe UnityEngine.Vector2 Direction
     {
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 861073, XrefRangeEnd = 861083, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]

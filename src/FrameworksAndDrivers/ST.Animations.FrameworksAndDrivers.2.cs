@@ -1,21 +1,17 @@
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.Versioning;
-using Cysharp.Threading.Tasks;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
-using ST.Animations.ABR;
 using UnityEngine;
 using ST.Animations.FrameworksAndDrivers;
 
 namespace ST.Animations.FrameworksAndDrivers
 {
 	// Namespace: ST.Animations.FrameworksAndDrivers
-	public class SpriteAnimationVisible : Il2CppSystem.Object
+	public class SpriteAnimationVisible : Il2CppSystem.Object, ST.Animations.Domain.IAnimationVisible
 	{
 		// Field
 		private static readonly IntPtr NativeFieldInfoPtr__spriteRenderer;

@@ -1,15 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Cysharp.Threading.Tasks;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using ST.Animation.Domain;
-using ST.Animations.ABR;
 using ST.Cameras.Domain;
-using ST.Characters.ABR;
 using ST.Geometry.Domain;
-using ST.Sounds.ABR;
 using UnityEngine;
 using UnityEngine.Animations;
 using UnityEngine.Playables;
@@ -65,14 +61,12 @@ namespace ST.Animations.FrameworksAndDrivers
 		{
 			RenderedDirection = renderedDirection;
 			WorldDirection = worldDirection;
-			_directionController = new DirectionController(renderedDirection, worldDirection, rotator);
+			_directionController = new DirectionController(worldDirection.NormalizedXZ) { _rotator = rotator };
 		}
 		public void Awake()
 		{
 			spriteRenderer = GetComponentInChildren<SpriteRenderer>();
-			// SpriteFlippable gets whatever _renderedDirection holds now, so InjectDirection must
-			// run before Awake for it to get a direction.
-			_flippable = new SpriteFlippable(spriteRenderer, _renderedDirection);
+			_flippable = new Flippable(spriteRenderer);
 			_animator = GetComponent<Animator>();
 			SetStartAnimationClips();
 			SetUp();
@@ -140,7 +134,7 @@ namespace ST.Animations.FrameworksAndDrivers
 
 		public UnityEngine.Vector2 GetRenderedDirection()
 		{
-			return _renderedDirection.Vector;
+			return _renderedDirection.Direction;
 		}
 
 		public UnityEngine.Vector2 GetWorldDirection()

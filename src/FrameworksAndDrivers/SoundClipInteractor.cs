@@ -4,16 +4,12 @@ using Il2CppInterop;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
-using Il2CppInterop.Runtime.Startup;
 using UnityEngine;
 using ST.Animations.ApplicationBusinessRules;
 using ST.Sounds.Domain;
-using Cysharp.Threading.Tasks;
 
 namespace ST.Animations.FrameworksAndDrivers
 {

@@ -4,12 +4,9 @@ using Il2CppInterop;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
-using Il2CppInterop.Runtime.Startup;
 using UnityEngine;
 
 namespace ST.Animations.FrameworksAndDrivers
@@ -18,7 +15,7 @@ namespace ST.Animations.FrameworksAndDrivers
     /// Managed proxy for the native SpineClipVisible, which holds a MeshRenderer and exposes Enable
     /// and Disable.
     /// </summary>
-    public class SpineClipVisible : Il2CppSystem.Object
+    public class SpineClipVisible : Il2CppSystem.Object, ST.Animations.Domain.ISpineClipVisible
     {
         /// <summary>
         /// Wraps an existing native object; the pointer must belong to this class.

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 
-namespace FrameworksAndDrivers.AnimationClipAssets;
+namespace ST.Animations.FrameworksAndDrivers.AnimationClipAssets;
 
 /// <summary>
 /// Fields serialize by name; renaming one loses values saved in assets.

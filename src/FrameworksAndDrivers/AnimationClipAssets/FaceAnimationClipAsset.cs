@@ -221,7 +221,7 @@ public class FaceAnimationClipAsset : AnimationClipAsset
 	/// <summary>
 	/// Nested native type. It is looked up through the outer class pointer.
 	/// </summary>
-	public class FaceRenderedDirection : Il2CppSystem.Object
+	public class FaceRenderedDirection : IRenderedDirection
 	{
 		private static readonly IntPtr NativeFieldInfoPtr__movingDirection;
 
@@ -282,7 +282,7 @@ public class FaceAnimationClipAsset : AnimationClipAsset
 			}
 		}
 
-		public virtual unsafe UnityEngine.Vector2 Direction
+		public override unsafe UnityEngine.Vector2 Direction
 		{
 			[CallerCount(0)]
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 862084, XrefRangeEnd = 862090, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

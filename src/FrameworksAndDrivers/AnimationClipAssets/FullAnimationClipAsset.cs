@@ -1,12 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using ST.AbstractType.Domain;
 using ST.Animation.Domain;
 using ST.Animation.Drivers;
 using ST.Animations.ApplicationBusinessRules;
 using ST.Animations.Domain;
-using ST.Characters.Domain;
 using ST.Geometry.Domain;
 using ST.ObjectValidation.Domain;
 using ST.Sounds.Domain;
@@ -54,6 +52,15 @@ namespace ST.Animations.FrameworksAndDrivers.AnimationClipAssets
         public bool _useWalkSound;
         public List<SerializedAnimationSound> _animationSounds;
         public HashSet<AnimationClip> _animationClips;
+        public float soundTimingRate;
+
+        public FullAnimationClipAsset()
+        {
+        }
+
+        public FullAnimationClipAsset(IntPtr pointer) : base(pointer)
+        {
+        }
 
         private void ChangeUse()
         {
@@ -97,7 +104,7 @@ namespace ST.Animations.FrameworksAndDrivers.AnimationClipAssets
         public IAnimationClipRepository CreateAnimationClipRepository(IAnimationClipSetter animationClipSetter, IRenderedDirection renderedDirection, IAnimationClipClock animationClipClock, ISoundPlayer soundPlayer)
         {
             var normalizedAnimationSounds =
-                _animationSounds.Select(s => s.GetNormalizedAnimationSound());
+                _animationSounds.Select(s => s.CreateNormalizedAnimationSound());
             var animationSoundsStorage = new AnimationSoundsStorage(normalizedAnimationSounds);
             
             // Clips are passed to the setter before any draw or sound data is built.

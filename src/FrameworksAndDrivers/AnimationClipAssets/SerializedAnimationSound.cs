@@ -4,11 +4,9 @@ using System.Runtime.CompilerServices;
 using CriwareExtensions;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using UnityEngine;
-using UnityEngine.Events;
 
 namespace ST.Animations.FrameworksAndDrivers.AnimationClipAssets;
 

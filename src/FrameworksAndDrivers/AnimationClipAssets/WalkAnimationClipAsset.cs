@@ -5,11 +5,9 @@ using ST.Animation.Domain;
 using ST.Animations.FrameworksAndDrivers;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using UnityEngine;
-using UnityEngine.Events;
 
 namespace ST.Animations.FrameworksAndDrivers.AnimationClipAssets;
 

@@ -1,5 +1,5 @@
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using ST.Animations.Domain;
+using ST.Animation.Domain;
 using ST.Geometry.ABR;
 using ST.Geometry.Domain;
 using UnityEngine;
@@ -11,17 +11,17 @@ namespace ST.Animations.FrameworksAndDrivers.AnimationClips;
 public class SaltireAnimationClip(
   Il2CppReferenceArray<AnimationClip> clips,
   Il2CppStructArray<bool> flips, 
-  IRenderedDirection direction) : Il2CppSystem.Object
+  IRenderedDirection direction) : IAnimationClipRepository
 {
   private readonly Il2CppReferenceArray<AnimationClip> _clips = clips;
   private readonly Il2CppStructArray<bool> _flips = flips;
   private readonly IRenderedDirection _direction = direction;
 
-  public virtual void Initialize()
+  public override void Initialize()
   {
   }
 
-  public virtual AnimationClip GetAnimation()
+  public override AnimationClip GetAnimation()
   {
     // Any facing other than 'F' or 'B' maps to slot 2, so both arrays need at least three entries
     // in front, back, side order.
@@ -35,7 +35,7 @@ public class SaltireAnimationClip(
     return _clips?[directionIndex];
   }
 
-  public virtual bool GetFlip()
+  public override bool GetFlip()
   {
     // Same mapping as GetAnimation, keeping each flag paired with its clip.
     var directionIndex = _direction.AsDirectionChar() switch

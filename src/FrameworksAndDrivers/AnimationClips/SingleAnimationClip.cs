@@ -1,4 +1,4 @@
-using ST.Animations.Domain;
+using ST.Animation.Domain;
 using UnityEngine;
 
 #nullable disable
@@ -8,21 +8,21 @@ namespace ST.Animations.FrameworksAndDrivers.AnimationClips;
 /// <summary>
 /// Facing is never consulted: every call returns the same clip and the same mirror flag.
 /// </summary>
-public class SingleAnimationClip: Il2CppSystem.Object
+public class SingleAnimationClip(AnimationClip animationClip, bool useFlip) : IAnimationClipRepository
 {
-  private AnimationClip _animationClip;
-  private bool _useFlip;
+  private readonly AnimationClip _animationClip = animationClip;
+  private readonly bool _useFlip = useFlip;
 
-  public virtual void Initialize()
+  public override void Initialize()
   {
   }
 
-  public virtual AnimationClip GetAnimation()
+  public override AnimationClip GetAnimation()
   {
     return _animationClip;
   }
 
-  public virtual bool GetFlip()
+  public override bool GetFlip()
   {
     return _useFlip;
   }

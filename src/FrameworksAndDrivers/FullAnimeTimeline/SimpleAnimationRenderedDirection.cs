@@ -8,7 +8,7 @@ using UnityEngine;
 
 namespace ST.Animations.FrameworksAndDrivers.FullAnimeTimeline
 {
-    public class SimpleAnimationRenderedDirection : Il2CppSystem.Object
+    public class SimpleAnimationRenderedDirection : ST.Geometry.Domain.IRenderedDirection
     {
         private static readonly IntPtr NativeFieldInfoPtr__simpleAnimationPlayer;
         private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_SimpleAnimationPlayer_0;
@@ -39,7 +39,7 @@ namespace ST.Animations.FrameworksAndDrivers.FullAnimeTimeline
             }
         }
         
-        public virtual unsafe Vector2 Direction
+        public override unsafe Vector2 Direction
         {
             [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 861723, XrefRangeEnd = 861729, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             get

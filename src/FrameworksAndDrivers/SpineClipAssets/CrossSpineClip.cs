@@ -1,11 +1,10 @@
 using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
-using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using System.Runtime.CompilerServices;
+using ST.Animations.ApplicationBusinessRules;
 
 namespace ST.Animations.FrameworksAndDrivers.SpineClipAssets
 {

@@ -2,17 +2,12 @@ using System;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using ST.Animations.ApplicationBusinessRules;
 using ST.Animations.FrameworksAndDrivers.AnimationClipAssets;
 using ST.Animations.FrameworksAndDrivers.SpineClipAssets;
-using ST.Camera.Domain;
-using ST.Characters.ApplicationBusinessRules;
 using ST.Geometry.Domain;
-using ST.Sounds.ApplicationBusinessRules;
-using ST.Times.ApplicationBusinessRules;
 using Zenject;
 
 namespace ST.Animations.FrameworksAndDrivers.SpineClipAssets;

@@ -3,11 +3,9 @@ using System.Runtime.CompilerServices;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
-using MELRERO.Animations.FrameworksAndDrivers.AnimationClipAssets;
+using ST.Animations.FrameworksAndDrivers.AnimationClipAssets;
 
 namespace MELRERO.Animations.FrameworksAndDrivers
 {

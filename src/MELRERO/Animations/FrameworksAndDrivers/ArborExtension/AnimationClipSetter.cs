@@ -1,10 +1,9 @@
 using Arbor;
 using UnityEngine;
-using MELRERO.Animation.Domain;
-using MELRERO.Animations.ApplicationBusinessRules;
+using ST.Animation.Domain;
+using ST.Animations.ApplicationBusinessRules;
 using MELRERO.Animations.ArborBehaviour;
-using MELRERO.Animations.FrameworksAndDrivers.Repositories;
-using MELRERO.Animations.FrameworksAndDrivers.Services;
+using ST.Animations.FrameworksAndDrivers.ArborExtension;
 
 namespace MELRERO.Animations.FrameworksAndDrivers.ArborExtension
 {

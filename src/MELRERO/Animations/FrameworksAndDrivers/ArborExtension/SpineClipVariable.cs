@@ -1,10 +1,8 @@
-using MELRERO.Animation.UseCases.Request;
 using Zenject;
 using Arbor;
-using MELRERO.Math;
-using MELRERO.Animation.ArborEditorExtension;
-using MELRERO.Animations.FrameworksAndDrivers.SpineClipAssets;
-using MELRERO.Animations.ApplicationBusinessRules;
+using ST.Animation.ArborEditorExtension;
+using ST.Animations.FrameworksAndDrivers.SpineClipAssets;
+using ST.Animations.ApplicationBusinessRules;
 
 namespace MELRERO.Animations.FrameworksAndDrivers.ArborExtension
 {
