@@ -127,6 +127,8 @@ namespace ST.Animations.ApplicationBusinessRules
     /// <summary>The animations that may follow each animation, in the order listed.</summary>
     public sealed class AnimationTransitionList(Dictionary<AnimationData, AnimationSequenceData[]> transitions)
     {
+        public IEnumerable<AnimationData> Sources => transitions.Keys;
+
         /// <summary>What may follow <paramref name="animationData"/>; none where it has no transition.</summary>
         public AnimationSequenceData[] this[AnimationData animationData] =>
             transitions.TryGetValue(animationData, out var next) ? next : [];
