@@ -74,6 +74,8 @@ namespace ST.Animations.FrameworksAndDrivers
 
 		public void SetStartAnimationClips()
 		{
+			// Made afresh with the map, so a clip's position in the list is its mixer input.
+			startAnimationClips = new Il2CppSystem.Collections.Generic.List<UnityEngine.AnimationClip>();
 			_originalKeyPair = new Il2CppSystem.Collections.Generic.Dictionary<UnityEngine.AnimationClip, int>();
 
 			var clips = _animator.runtimeAnimatorController.animationClips;
@@ -107,12 +109,24 @@ namespace ST.Animations.FrameworksAndDrivers
 		}
 
 		/// <summary>
-		/// Does nothing here, so _playingAnimationNumber stays 0 and _playingAnimationClip stays
-		/// null unless an override sets them.
+		/// Makes the clip the playing one: its mixer input gets the clip's playable on first use and
+		/// takes the whole weight, and starts again from time zero. Throws for a clip that was not
+		/// among the controller's at Awake.
 		/// </summary>
 		public virtual void SetClip(UnityEngine.AnimationClip animationClip)
 		{
-
+			int index = _originalKeyPair[animationClip];
+			if (!_mix.GetInput(index).IsValid())
+			{
+				_graph.Connect(AnimationClipPlayable.Create(_graph, animationClip), 0, _mix, index);
+			}
+			for (int i = 0; i < _mix.GetInputCount(); i++)
+			{
+				_mix.SetInputWeight(i, i == index ? 1f : 0f);
+			}
+			_mix.GetInput(index).SetTime(0);
+			_playingAnimationNumber = index;
+			_playingAnimationClip = animationClip;
 		}
 
 		public void StartGraph()

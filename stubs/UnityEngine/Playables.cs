@@ -87,6 +87,7 @@ namespace UnityEngine.Playables
             public bool IsValid = true;
             public bool IsPlaying;
             public DirectorUpdateMode UpdateMode = DirectorUpdateMode.GameTime;
+            public readonly List<Animations.AnimationPlayableOutput> Outputs = new();
         }
 
         private static readonly List<State> States = [null];
@@ -122,6 +123,9 @@ namespace UnityEngine.Playables
         public void SetTimeUpdateMode(DirectorUpdateMode value) => Data.UpdateMode = value;
 
         public DirectorUpdateMode GetTimeUpdateMode() => Data.UpdateMode;
+
+        /// <summary>The graph's outputs are all animation outputs here.</summary>
+        public Animations.AnimationPlayableOutput GetOutput(int index) => Data.Outputs[index];
 
         public bool Connect(Playable source, int sourceOutputPort, Playable destination, int destinationInputPort)
         {
@@ -208,6 +212,7 @@ namespace UnityEngine.Animations
     {
         private sealed class State
         {
+            public PlayableGraph Graph;
             public string Name;
             public Animator Target;
             public Playable Source;
@@ -215,14 +220,23 @@ namespace UnityEngine.Animations
 
         private State _data;
 
-        public static AnimationPlayableOutput Create(PlayableGraph graph, string name, Animator target) =>
-            new() { _data = new State { Name = name, Target = target } };
+        public static AnimationPlayableOutput Create(PlayableGraph graph, string name, Animator target)
+        {
+            var output = new AnimationPlayableOutput { _data = new State { Graph = graph, Name = name } };
+            graph.Data.Outputs.Add(output);
+            output.SetTarget(target);
+            return output;
+        }
 
         public string GetName() => _data.Name;
 
         public Animator GetTarget() => _data.Target;
 
-        public void SetTarget(Animator value) => _data.Target = value;
+        public void SetTarget(Animator value)
+        {
+            _data.Target = value;
+            if (value != null) value.playableGraph = _data.Graph;
+        }
 
         public Playable GetSourcePlayable() => _data.Source;
 

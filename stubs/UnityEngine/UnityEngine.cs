@@ -10,12 +10,23 @@ namespace UnityEngine
 {
     public class Object : Il2CppSystem.Object
     {
+        private sealed class Naming
+        {
+            public string Name = "";
+        }
+
         public Object(IntPtr pointer) : base(pointer)
         {
         }
 
         public Object()
         {
+        }
+
+        public string name
+        {
+            get => NativeState.Of<Naming>(Pointer).Name;
+            set => NativeState.Of<Naming>(Pointer).Name = value;
         }
     }
 
@@ -242,6 +253,7 @@ namespace UnityEngine
         private sealed class State
         {
             public RuntimeAnimatorController Controller;
+            public Playables.PlayableGraph Graph;
         }
 
         public Animator(IntPtr pointer) : base(pointer)
@@ -252,6 +264,13 @@ namespace UnityEngine
         {
             get => NativeState.Of<State>(Pointer).Controller;
             set => NativeState.Of<State>(Pointer).Controller = value;
+        }
+
+        /// <summary>The graph whose output drives this animator (the stand-in's controller makes none).</summary>
+        public Playables.PlayableGraph playableGraph
+        {
+            get => NativeState.Of<State>(Pointer).Graph;
+            internal set => NativeState.Of<State>(Pointer).Graph = value;
         }
     }
 

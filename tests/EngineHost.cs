@@ -1,0 +1,37 @@
+using System;
+using System.Runtime.InteropServices;
+using Il2CppInterop.Runtime;
+using ST.Animations.FrameworksAndDrivers;
+using UnityEngine;
+
+namespace ST.Animations.Tests;
+
+/// <summary>Plays Unity for the tests: a character's GameObject, and the native bodies of the
+/// proxies that its components build.</summary>
+internal static class EngineHost
+{
+    /// <summary>A GameObject with an Animator whose controller holds the clips, and a child
+    /// SpriteRenderer. Defines the native constructors of DirectionController and Flippable, which
+    /// store their arguments in their fields.</summary>
+    public static GameObject Character(params AnimationClip[] clips)
+    {
+        var controllerClass = NativeHost.ClassOf<DirectionController>();
+        NativeHost.Define<DirectionController>(100663357, call =>
+        {
+            NativeHost.Set(call.This, controllerClass, "_worldDirection", Marshal.PtrToStructure<Vector2>(call.Arg(0)));
+            return IntPtr.Zero;
+        });
+        var flippableClass = NativeHost.ClassOf<Flippable>();
+        NativeHost.Define<Flippable>(100663363, call =>
+        {
+            NativeHost.Set(call.This, flippableClass, "spriteRenderer", call.Arg(0));
+            return IntPtr.Zero;
+        });
+        var character = new GameObject();
+        character.AddComponent<Animator>().runtimeAnimatorController = new RuntimeAnimatorController { animationClips = clips };
+        var sprite = new GameObject();
+        sprite.AddComponent<SpriteRenderer>();
+        sprite.transform.SetParent(character.transform);
+        return character;
+    }
+}
