@@ -67,6 +67,16 @@ public static unsafe class NativeHost
         lock (IL2CPP.Lock) IL2CPP.ClassOf(klass).Overrides[virtualMethod] = target;
     }
 
+    /// <summary>Makes <paramref name="implementation"/>, one of the class's own methods (by token), its
+    /// override of a virtual or interface method, as its vtable would: a call through the virtual
+    /// method runs whatever body that method has.</summary>
+    public static void Override(IntPtr klass, IntPtr virtualMethod, IntPtr implementation)
+    {
+        IL2CPP.MethodOf(virtualMethod);
+        IL2CPP.MethodOf(implementation);
+        lock (IL2CPP.Lock) IL2CPP.ClassOf(klass).Overrides[virtualMethod] = implementation;
+    }
+
     public static IntPtr Box<T>(T value) where T : unmanaged
     {
         var box = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr);

@@ -33,7 +33,7 @@ namespace ST.Animations.FrameworksAndDrivers.SpineClipAssets
             // Rethrows any exception raised on the native side as a managed one, so no result is
             // read after a native failure.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            return new ST.Animations.ApplicationBusinessRules.SpineClipData(__result);
+            return __result == IntPtr.Zero ? null : new ST.Animations.ApplicationBusinessRules.SpineClipData(__result);
         }
         
         [CallerCount(0)]

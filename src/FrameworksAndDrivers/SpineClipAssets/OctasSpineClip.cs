@@ -40,7 +40,7 @@ public class OctasSpineClip : Object
     var noAllocReturnValue = IL2CPP.il2cpp_runtime_invoke(OctasSpineClip.NativeMethodInfoPtr_GetClipData_Public_Virtual_Final_New_SpineClipData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out returnedException);
     // A native exception is rethrown here as a managed one before the return value is touched.
     Il2CppException.RaiseExceptionIfNecessary(returnedException);
-    return new SpineClipData(noAllocReturnValue);
+    return noAllocReturnValue == IntPtr.Zero ? null : new SpineClipData(noAllocReturnValue);
   }
 
   [CallerCount(0)]

@@ -41,7 +41,7 @@ public class SaltireSpineClip : Object
     // Raises a managed exception when the native call reported one, so no return value is read
     // after a failure.
     Il2CppException.RaiseExceptionIfNecessary(returnedException);
-    return new SpineClipData(noAllocReturnValue);
+    return noAllocReturnValue == IntPtr.Zero ? null : new SpineClipData(noAllocReturnValue);
   }
 
   [CallerCount(0)]
