@@ -45,6 +45,10 @@ namespace Arbor
         public FlexibleField(IntPtr pointer) : base(pointer)
         {
         }
+
+        public FlexibleField()
+        {
+        }
     }
 
     public class InputSlotAny : Il2CppSystem.Object
@@ -52,11 +56,19 @@ namespace Arbor
         public InputSlotAny(IntPtr pointer) : base(pointer)
         {
         }
+
+        public InputSlotAny()
+        {
+        }
     }
 
     public class AnyParameterReference : Il2CppSystem.Object
     {
         public AnyParameterReference(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public AnyParameterReference()
         {
         }
     }

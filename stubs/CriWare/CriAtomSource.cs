@@ -10,5 +10,9 @@ namespace CriWare
         public CriAtomSource(IntPtr pointer) : base(pointer)
         {
         }
+
+        public CriAtomSource()
+        {
+        }
     }
 }

@@ -9,5 +9,9 @@ namespace CriwareExtensions
         public SerializedSoundData(IntPtr pointer) : base(pointer)
         {
         }
+
+        public SerializedSoundData()
+        {
+        }
     }
 }

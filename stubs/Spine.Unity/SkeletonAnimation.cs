@@ -10,5 +10,9 @@ namespace Spine.Unity
         public SkeletonAnimation(IntPtr pointer) : base(pointer)
         {
         }
+
+        public SkeletonAnimation()
+        {
+        }
     }
 }

@@ -286,5 +286,9 @@ namespace UnityEngine.Timeline
         public TimelineClip(IntPtr pointer) : base(pointer)
         {
         }
+
+        public TimelineClip()
+        {
+        }
     }
 }

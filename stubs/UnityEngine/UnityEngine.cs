@@ -115,6 +115,13 @@ namespace UnityEngine
         {
         }
 
+
+        public Transform()
+
+        {
+
+        }
+
         private State Data => NativeState.Of<State>(Pointer);
 
         internal System.Collections.Generic.IEnumerable<Transform> Children => Data.Children;
@@ -156,11 +163,19 @@ namespace UnityEngine
         public Renderer(IntPtr pointer) : base(pointer)
         {
         }
+
+        public Renderer()
+        {
+        }
     }
 
     public class SpriteRenderer : Renderer
     {
         public SpriteRenderer(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public SpriteRenderer()
         {
         }
     }
@@ -170,11 +185,19 @@ namespace UnityEngine
         public MeshRenderer(IntPtr pointer) : base(pointer)
         {
         }
+
+        public MeshRenderer()
+        {
+        }
     }
 
     public class ParticleSystem : Component
     {
         public ParticleSystem(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public ParticleSystem()
         {
         }
     }
@@ -223,6 +246,10 @@ namespace UnityEngine
         public AnimationCurve(IntPtr pointer) : base(pointer)
         {
         }
+
+        public AnimationCurve()
+        {
+        }
     }
 
     public class RuntimeAnimatorController : Object
@@ -258,6 +285,13 @@ namespace UnityEngine
 
         public Animator(IntPtr pointer) : base(pointer)
         {
+        }
+
+
+        public Animator()
+
+        {
+
         }
 
         public RuntimeAnimatorController runtimeAnimatorController

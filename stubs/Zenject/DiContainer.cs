@@ -8,5 +8,9 @@ namespace Zenject
         public DiContainer(IntPtr pointer) : base(pointer)
         {
         }
+
+        public DiContainer()
+        {
+        }
     }
 }
