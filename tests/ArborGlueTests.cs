@@ -68,6 +68,8 @@ public class ArborGlueTests
         var setter = gameObject.AddComponent<AnimationClipSetter>();
         var variable = gameObject.AddComponent<AnimationClipVariable>();
         variable.valueObject = setter._animationData = new AnimationData { IsFinished = true };
+        var nativeHolder = ProxyHost.Wrap<LoopAnimatableDecorator>();
+        nativeHolder._animationData = setter._animationData;
 
         Send(setter, "Reset");
         setter.OnCalculate();
@@ -75,5 +77,6 @@ public class ArborGlueTests
         Assert.Same(looper.animationClip, setter.animationClip);
         Assert.True(variable.GetValue().IsPlaying);
         Assert.False(variable.GetValue().IsFinished);
+        Assert.Equal((true, false), (nativeHolder._animationData.IsPlaying, nativeHolder._animationData.IsFinished));
     }
 }

@@ -11,16 +11,35 @@ namespace ST.Animations.ApplicationBusinessRules
 {
     /// <summary>
     /// One animation to play: a keyframe clip asset, or a Spine clip with its sounds, and whether
-    /// it is playing. Holders share the instance, so a change is seen by all of them.
+    /// it is playing. Holders share the instance; whether it plays lives in the native object, so
+    /// native holders and every wrapper of it see a change too.
     /// </summary>
     [Serializable]
     public class AnimationData : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr_IsPlaying;
+        private static readonly IntPtr NativeFieldInfoPtr_IsFinished;
+
+        static AnimationData()
+        {
+            Il2CppClassPointerStore<AnimationData>.NativeClassPtr = IL2CPP.GetIl2CppClass("ST.Animations.ApplicationBusinessRules.dll", "ST.Animations.ApplicationBusinessRules", "AnimationData");
+            NativeFieldInfoPtr_IsPlaying = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AnimationData>.NativeClassPtr, "IsPlaying");
+            NativeFieldInfoPtr_IsFinished = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AnimationData>.NativeClassPtr, "IsFinished");
+        }
+
         public AnimationClipAsset animationClipAsset;
 
-        public bool IsPlaying;
+        public unsafe bool IsPlaying
+        {
+            get => *(bool*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsPlaying));
+            set => *(bool*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsPlaying)) = value;
+        }
 
-        public bool IsFinished;
+        public unsafe bool IsFinished
+        {
+            get => *(bool*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsFinished));
+            set => *(bool*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsFinished)) = value;
+        }
 
         public Func<RealTimeAgoAnimationCamera> _GetLocalAnimationCamera;
 
