@@ -1,4 +1,5 @@
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using ST.Animation.Domain;
 using ST.Animations.FrameworksAndDrivers.AnimationClips;
 using UnityEngine;
 using Xunit;
@@ -23,6 +24,9 @@ public class AnimationClipTests
         Assert.Equal((front, false), (down.GetAnimation(), down.GetFlip()));
         Assert.Equal((back, true), (up.GetAnimation(), up.GetFlip()));
         Assert.Equal((side, true), (left.GetAnimation(), left.GetFlip()));
+        // Handed on as a repository, native callers reach the same choice.
+        var handedOn = new IAnimationClipRepository(up.Pointer);
+        Assert.Equal((back, true), (handedOn.GetAnimation(), handedOn.GetFlip()));
     }
 
     [Fact]

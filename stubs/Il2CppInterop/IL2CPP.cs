@@ -5,6 +5,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Text;
 using Il2CppInterop.Runtime.InteropTypes;
@@ -15,7 +16,7 @@ public static unsafe class IL2CPP
 {
     internal const int HeaderSize = 16;
     internal const int SlotSize = 32;
-    internal const int SlotCount = 256;
+    internal const int SlotCount = 1024;
     internal const int ArrayDataOffset = 32;
 
     internal sealed class ClassInfo
@@ -164,7 +165,66 @@ public static unsafe class IL2CPP
             for (var current = klass; current != null; current = current.GenericDefinition)
                 if (current.Overrides.TryGetValue(method, out var target)) return target;
         }
-        return method;
+        return ManagedOverride(obj, klass, method) ?? method;
+    }
+
+    private static readonly Dictionary<IntPtr, WeakReference<Il2CppObjectBase>> ManagedObjects = new();
+
+    /// <summary>Remembers the managed object that a native object was made for.</summary>
+    internal static void RegisterManaged(Il2CppObjectBase managed)
+    {
+        lock (Lock) ManagedObjects[managed.Pointer] = new WeakReference<Il2CppObjectBase>(managed);
+    }
+
+    /// <summary>
+    /// For a native object made for a managed object, the managed override of the method, as an
+    /// injected class's vtable has it: a method of the same name declared by a managed class that
+    /// the runtime does not itself define the method for.
+    /// </summary>
+    private static IntPtr? ManagedOverride(IntPtr obj, ClassInfo klass, IntPtr method)
+    {
+        Il2CppObjectBase managed;
+        lock (Lock)
+            if (!ManagedObjects.TryGetValue(obj, out var weak) || !weak.TryGetTarget(out managed)) return null;
+        var data = MethodOf(method);
+        var target = managed.GetType().GetMethods(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance)
+            .FirstOrDefault(m => m.Name == data.Name && NameOf(m.DeclaringType!) != data.Owner.FullName);
+        if (target == null) return null;
+        var handle = MethodFor(klass.Handle, "managed " + method, data.Name);
+        MethodOf(handle).Body ??= call => ToNative(target.Invoke(ManagedTarget(call.This),
+            target.GetParameters().Select((p, i) => FromNative(call.Arg(i), p.ParameterType)).ToArray()), target.ReturnType);
+        return handle;
+    }
+
+    private static Il2CppObjectBase ManagedTarget(IntPtr obj)
+    {
+        lock (Lock) return ManagedObjects[obj].TryGetTarget(out var managed) ? managed : null;
+    }
+
+    private static object FromNative(IntPtr arg, Type type)
+    {
+        if (type == typeof(string)) return Il2CppStringToManaged(arg);
+        if (type == typeof(bool)) return *(bool*) arg;
+        if (type.IsValueType) return Marshal.PtrToStructure(arg, type);
+        return arg == IntPtr.Zero ? null : Activator.CreateInstance(type, arg);
+    }
+
+    private static IntPtr ToNative(object result, Type type)
+    {
+        switch (result)
+        {
+            case null:
+                return IntPtr.Zero;
+            case Il2CppObjectBase obj:
+                return obj.Pointer;
+            case string str:
+                return ManagedStringToIl2Cpp(str);
+        }
+        var store = typeof(Il2CppClassPointerStore<>).MakeGenericType(type);
+        var box = il2cpp_object_new((IntPtr) store.GetField("NativeClassPtr")!.GetValue(null)!);
+        if (result is bool flag) *(bool*) il2cpp_object_unbox(box) = flag;
+        else Marshal.StructureToPtr(result, il2cpp_object_unbox(box), false);
+        return box;
     }
 
     public static IntPtr il2cpp_runtime_invoke(IntPtr method, IntPtr obj, void** param, out IntPtr exc)

@@ -17,6 +17,7 @@ public class Il2CppObjectBase
         var store = typeof(Il2CppClassPointerStore<>).MakeGenericType(GetType());
         var klass = (IntPtr) store.GetField("NativeClassPtr", BindingFlags.Public | BindingFlags.Static)!.GetValue(null)!;
         Pointer = IL2CPP.il2cpp_object_new(klass);
+        IL2CPP.RegisterManaged(this);
     }
 
     public IntPtr Pointer { get; }
