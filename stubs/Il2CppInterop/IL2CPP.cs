@@ -76,6 +76,10 @@ public static unsafe class IL2CPP
 
     internal static string NameOf(Type type) => type.FullName?.Replace('+', '/') ?? type.Name;
 
+    /// <summary>The runtime class of a managed type, as Il2CppClassPointerStore gives it.</summary>
+    internal static IntPtr ClassPointerOf(Type type) =>
+        (IntPtr) typeof(Il2CppClassPointerStore<>).MakeGenericType(type).GetField("NativeClassPtr")!.GetValue(null)!;
+
     public static IntPtr GetIl2CppClass(string assemblyName, string namespaze, string className) =>
         ClassByName(string.IsNullOrEmpty(namespaze) ? className : namespaze + "." + className);
 
@@ -220,8 +224,7 @@ public static unsafe class IL2CPP
             case string str:
                 return ManagedStringToIl2Cpp(str);
         }
-        var store = typeof(Il2CppClassPointerStore<>).MakeGenericType(type);
-        var box = il2cpp_object_new((IntPtr) store.GetField("NativeClassPtr")!.GetValue(null)!);
+        var box = il2cpp_object_new(ClassPointerOf(type));
         if (result is bool flag) *(bool*) il2cpp_object_unbox(box) = flag;
         else Marshal.StructureToPtr(result, il2cpp_object_unbox(box), false);
         return box;

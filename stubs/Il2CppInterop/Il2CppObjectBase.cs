@@ -1,7 +1,6 @@
 // Stand-in for Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase: a managed view of one native
 // object. A managed class built with new gets a native object of its own class.
 using System;
-using System.Reflection;
 
 namespace Il2CppInterop.Runtime.InteropTypes;
 
@@ -14,9 +13,7 @@ public class Il2CppObjectBase
 
     protected Il2CppObjectBase()
     {
-        var store = typeof(Il2CppClassPointerStore<>).MakeGenericType(GetType());
-        var klass = (IntPtr) store.GetField("NativeClassPtr", BindingFlags.Public | BindingFlags.Static)!.GetValue(null)!;
-        Pointer = IL2CPP.il2cpp_object_new(klass);
+        Pointer = IL2CPP.il2cpp_object_new(IL2CPP.ClassPointerOf(GetType()));
         IL2CPP.RegisterManaged(this);
     }
 

@@ -3,8 +3,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Runtime.CompilerServices;
-using System.Runtime.InteropServices;
 
 namespace Il2CppInterop.Runtime;
 
@@ -32,16 +30,11 @@ public sealed unsafe class NativeCall
 
 public static unsafe class NativeHost
 {
-    public static IntPtr ClassOf<T>()
-    {
-        RuntimeHelpers.RunClassConstructor(typeof(T).TypeHandle);
-        return Il2CppClassPointerStore<T>.NativeClassPtr;
-    }
+    /// <summary>T's class; the store runs T's static constructor, where a proxy sets it.</summary>
+    public static IntPtr ClassOf<T>() => Il2CppClassPointerStore<T>.NativeClassPtr;
 
     /// <summary>A class of the host's own, by its full name.</summary>
     public static IntPtr Class(string fullName) => IL2CPP.ClassByName(fullName);
-
-    public static string ClassName(IntPtr klass) => IL2CPP.ClassOf(klass).FullName;
 
     public static IntPtr Method<T>(int token) => IL2CPP.GetIl2CppMethodByToken(ClassOf<T>(), token);
 
@@ -64,7 +57,7 @@ public static unsafe class NativeHost
     {
         var target = IL2CPP.GetIl2CppMethod(klass, false, "override " + IL2CPP.MethodOf(virtualMethod).Name + " " + virtualMethod, "");
         Define(target, body);
-        lock (IL2CPP.Lock) IL2CPP.ClassOf(klass).Overrides[virtualMethod] = target;
+        Override(klass, virtualMethod, target);
     }
 
     /// <summary>Makes <paramref name="implementation"/>, one of the class's own methods (by token), its
@@ -83,8 +76,6 @@ public static unsafe class NativeHost
         *(T*) IL2CPP.il2cpp_object_unbox(box) = value;
         return box;
     }
-
-    public static T Unbox<T>(IntPtr box) where T : unmanaged => *(T*) IL2CPP.il2cpp_object_unbox(box);
 
     public static T Get<T>(IntPtr obj, IntPtr klass, string field) where T : unmanaged =>
         *(T*) (obj + (int) IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(klass, field)));
