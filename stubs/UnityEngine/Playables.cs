@@ -61,8 +61,6 @@ namespace UnityEngine.Playables
 
         public void SetTime(double value) => Data.Time = value;
 
-        public double GetDuration() => Data.Duration;
-
         public void SetDuration(double value) => Data.Duration = value;
 
         /// <summary>Done once its time has reached its duration.</summary>
@@ -75,8 +73,6 @@ namespace UnityEngine.Playables
         public float GetInputWeight(int inputIndex) => Data.Weights[inputIndex];
 
         public void SetInputWeight(int inputIndex, float weight) => Data.Weights[inputIndex] = weight;
-
-        public bool Equals(Playable other) => _handle == other._handle;
     }
 
     public struct PlayableGraph
@@ -213,8 +209,6 @@ namespace UnityEngine.Animations
         private sealed class State
         {
             public PlayableGraph Graph;
-            public string Name;
-            public Animator Target;
             public Playable Source;
         }
 
@@ -222,19 +216,15 @@ namespace UnityEngine.Animations
 
         public static AnimationPlayableOutput Create(PlayableGraph graph, string name, Animator target)
         {
-            var output = new AnimationPlayableOutput { _data = new State { Graph = graph, Name = name } };
+            var output = new AnimationPlayableOutput { _data = new State { Graph = graph } };
             graph.Data.Outputs.Add(output);
             output.SetTarget(target);
             return output;
         }
 
-        public string GetName() => _data.Name;
-
-        public Animator GetTarget() => _data.Target;
-
+        /// <summary>The target animator is then driven by this output's graph.</summary>
         public void SetTarget(Animator value)
         {
-            _data.Target = value;
             if (value != null) value.playableGraph = _data.Graph;
         }
 

@@ -126,8 +126,6 @@ namespace UnityEngine
 
         internal System.Collections.Generic.IEnumerable<Transform> Children => Data.Children;
 
-        public Transform parent => Data.Parent;
-
         public void SetParent(Transform parent)
         {
             Data.Parent?.Data.Children.Remove(this);
