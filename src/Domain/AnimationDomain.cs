@@ -33,9 +33,9 @@ namespace ST.Animation.Domain
         public virtual void Initialize() => NativeInterface.Invoke(this, NativeMethodInfoPtr_Initialize);
 
         public virtual AnimationClip GetAnimation() =>
-            NativeInterface.Wrap<AnimationClip>(NativeInterface.Invoke(this, NativeMethodInfoPtr_GetAnimation));
+            NativeInterface.Result<AnimationClip>(NativeInterface.Invoke(this, NativeMethodInfoPtr_GetAnimation));
 
-        public virtual unsafe bool GetFlip() => *(bool*) IL2CPP.il2cpp_object_unbox(NativeInterface.Invoke(this, NativeMethodInfoPtr_GetFlip));
+        public virtual bool GetFlip() => NativeInterface.Result<bool>(NativeInterface.Invoke(this, NativeMethodInfoPtr_GetFlip));
     }
 
     public interface IAnimationClipSetter

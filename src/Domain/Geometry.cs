@@ -20,7 +20,7 @@ namespace ST.Geometry.Domain
         {
         }
 
-        public virtual unsafe Vector2 Direction => *(Vector2*) IL2CPP.il2cpp_object_unbox(NativeInterface.Invoke(this, NativeMethodInfoPtr_get_Direction));
+        public virtual Vector2 Direction => NativeInterface.Result<Vector2>(NativeInterface.Invoke(this, NativeMethodInfoPtr_get_Direction));
     }
 
     /// <summary>The facing in the world.</summary>
@@ -38,7 +38,7 @@ namespace ST.Geometry.Domain
         {
         }
 
-        public virtual unsafe Vector2 NormalizedXZ => *(Vector2*) IL2CPP.il2cpp_object_unbox(NativeInterface.Invoke(this, NativeMethodInfoPtr_get_NormalizedXZ));
+        public virtual Vector2 NormalizedXZ => NativeInterface.Result<Vector2>(NativeInterface.Invoke(this, NativeMethodInfoPtr_get_NormalizedXZ));
     }
 
     public enum DigitalDirectionType

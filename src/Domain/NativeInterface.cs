@@ -23,5 +23,6 @@ internal static unsafe class NativeInterface
         return __result;
     }
 
-    public static T Wrap<T>(IntPtr pointer) where T : class => IL2CPP.PointerToValueGeneric<T>(pointer, false, true);
+    /// <summary>A call's result as T: the object wrapped, or null, or the boxed value unboxed.</summary>
+    public static T Result<T>(IntPtr pointer) => IL2CPP.PointerToValueGeneric<T>(pointer, false, true);
 }

@@ -26,12 +26,12 @@ namespace ST.Animations.FrameworksAndDrivers
         }
 
         public virtual IRenderedDirection RenderedDirection =>
-            NativeInterface.Wrap<IRenderedDirection>(NativeInterface.Invoke(this, NativeMethodInfoPtr_get_RenderedDirection));
+            NativeInterface.Result<IRenderedDirection>(NativeInterface.Invoke(this, NativeMethodInfoPtr_get_RenderedDirection));
 
-        public virtual unsafe bool IsEmpty => *(bool*) IL2CPP.il2cpp_object_unbox(NativeInterface.Invoke(this, NativeMethodInfoPtr_get_IsEmpty));
+        public virtual bool IsEmpty => NativeInterface.Result<bool>(NativeInterface.Invoke(this, NativeMethodInfoPtr_get_IsEmpty));
 
         public virtual RealTimeAgoAnimationCamera LimitedGetAnimationCamera() =>
-            NativeInterface.Wrap<RealTimeAgoAnimationCamera>(NativeInterface.Invoke(this, NativeMethodInfoPtr_LimitedGetAnimationCamera));
+            NativeInterface.Result<RealTimeAgoAnimationCamera>(NativeInterface.Invoke(this, NativeMethodInfoPtr_LimitedGetAnimationCamera));
     }
 }
 

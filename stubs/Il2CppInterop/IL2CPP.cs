@@ -294,7 +294,7 @@ public static unsafe class IL2CPP
         if (typeof(T).IsValueType)
         {
             var data = valueTypeWouldBeBoxed ? il2cpp_object_unbox(objectPointer) : objectPointer;
-            return Marshal.PtrToStructure<T>(data);
+            return System.Runtime.CompilerServices.Unsafe.Read<T>((void*) data);
         }
         return objectPointer == IntPtr.Zero ? default : (T) Activator.CreateInstance(typeof(T), objectPointer);
     }

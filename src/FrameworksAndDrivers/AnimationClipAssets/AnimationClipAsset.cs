@@ -31,6 +31,6 @@ public class AnimationClipAsset : ScriptableObject
     {
         var __args = stackalloc IntPtr[1];
         __args[0] = IL2CPP.Il2CppObjectBaseToPtr(container);
-        return NativeInterface.Wrap<IAnimationClipRepository>(NativeInterface.Invoke(this, NativeMethodInfoPtr_CreateAnimationClipRepository, __args));
+        return NativeInterface.Result<IAnimationClipRepository>(NativeInterface.Invoke(this, NativeMethodInfoPtr_CreateAnimationClipRepository, __args));
     }
 }
