@@ -1,6 +1,3 @@
-using System;
-using System.Runtime.InteropServices;
-using Il2CppInterop.Runtime;
 using ST.Animations.FrameworksAndDrivers;
 using UnityEngine;
 
@@ -15,18 +12,8 @@ internal static class EngineHost
     /// store their arguments in their fields.</summary>
     public static GameObject Character(params AnimationClip[] clips)
     {
-        var controllerClass = NativeHost.ClassOf<DirectionController>();
-        NativeHost.Define<DirectionController>(100663357, call =>
-        {
-            NativeHost.Set(call.This, controllerClass, "_worldDirection", Marshal.PtrToStructure<Vector2>(call.Arg(0)));
-            return IntPtr.Zero;
-        });
-        var flippableClass = NativeHost.ClassOf<Flippable>();
-        NativeHost.Define<Flippable>(100663363, call =>
-        {
-            NativeHost.Set(call.This, flippableClass, "spriteRenderer", call.Arg(0));
-            return IntPtr.Zero;
-        });
+        ProxyHost.Keeps<DirectionController, Vector2>(100663357, "_worldDirection");
+        ProxyHost.Keeps<Flippable>(100663363, "spriteRenderer");
         var character = new GameObject();
         character.AddComponent<Animator>().runtimeAnimatorController = new RuntimeAnimatorController { animationClips = clips };
         var sprite = new GameObject();

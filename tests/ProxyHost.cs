@@ -53,6 +53,17 @@ internal static unsafe class ProxyHost
         });
     }
 
+    /// <summary>T's constructor keeps its one value argument in the named field.</summary>
+    public static void Keeps<T, TValue>(int token, string field) where TValue : unmanaged
+    {
+        var klass = NativeHost.ClassOf<T>();
+        NativeHost.Define<T>(token, call =>
+        {
+            NativeHost.Set(call.This, klass, field, Value<TValue>(call.Arg(0)));
+            return IntPtr.Zero;
+        });
+    }
+
     /// <summary>T's method answers the object in the named field.</summary>
     public static void Answers<T>(int token, string field)
     {

@@ -305,11 +305,7 @@ public class ProxyTests
         // SimpleAnimationPlayer makes its DirectionController from the world's vector and gives it
         // the rotator; the controller's Direction is the unit vector.
         var controllerClass = ClassOf<DirectionController>();
-        Define<DirectionController>(100663357, call =>
-        {
-            Set(call.This, controllerClass, "_worldDirection", Value<Vector2>(call.Arg(0)));
-            return IntPtr.Zero;
-        });
+        Keeps<DirectionController, Vector2>(100663357, "_worldDirection");
         Answers<DirectionController, Vector2>(100663359, "_worldDirection");
         Answers<DirectionController>(100663360, "_rotator");
         Define<DirectionController>(100663361, call =>
