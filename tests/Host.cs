@@ -42,14 +42,9 @@ internal static class Host
     /// RenderedDirectionWithRotator faces along its world direction.</summary>
     public static IRenderedDirection Facing(float x, float y)
     {
-        var klass = NativeHost.ClassOf<RenderedDirectionWithRotator>();
-        NativeHost.Define<RenderedDirectionWithRotator>(100663380, call =>
-        {
-            NativeHost.Set(call.This, klass, "_worldDirection", call.Arg(0));
-            return IntPtr.Zero;
-        });
+        ProxyHost.Keeps<RenderedDirectionWithRotator>(100663380, "_worldDirection");
         NativeHost.Define<RenderedDirectionWithRotator>(100663381, call =>
-            NativeHost.Box(new IWorldDirection(NativeHost.Get<IntPtr>(call.This, klass, "_worldDirection")).NormalizedXZ));
+            NativeHost.Box(new IWorldDirection(ProxyHost.Field<RenderedDirectionWithRotator>(call.This, "_worldDirection")).NormalizedXZ));
         return new RenderedDirectionWithRotator(World(x, y), new ICameraRotation(New("Rotation")));
     }
 
@@ -74,8 +69,8 @@ internal static class Host
     {
         var klass = NativeHost.ClassOf<FullSpineClipAsset>();
         NativeHost.Define<FullSpineClipAsset>(100663446, _ => IntPtr.Zero);
-        NativeHost.Define<FullSpineClipAsset>(100663442, call => NativeHost.Get<IntPtr>(call.This, klass, "host clip"));
-        NativeHost.Define<FullSpineClipAsset>(100663443, call => NativeHost.Get<IntPtr>(call.This, klass, "host sounds"));
+        ProxyHost.Answers<FullSpineClipAsset>(100663442, "host clip");
+        ProxyHost.Answers<FullSpineClipAsset>(100663443, "host sounds");
         var asset = new FullSpineClipAsset();
         NativeHost.Set(asset.Pointer, klass, "host clip", clip.Pointer);
         NativeHost.Set(asset.Pointer, klass, "host sounds", new Il2CppReferenceArray<AnimationSound>(sounds).Pointer);
