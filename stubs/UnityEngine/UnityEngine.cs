@@ -115,11 +115,8 @@ namespace UnityEngine
         {
         }
 
-
         public Transform()
-
         {
-
         }
 
         private State Data => NativeState.Of<State>(Pointer);
@@ -285,11 +282,8 @@ namespace UnityEngine
         {
         }
 
-
         public Animator()
-
         {
-
         }
 
         public RuntimeAnimatorController runtimeAnimatorController
