@@ -87,6 +87,18 @@ public class FullAnimationClipAssetTests
     }
 
     [Fact]
+    public void LoadedAssetWithoutExtraClipsRegistersItsDirectionClips()
+    {
+        var asset = Asset(new AnimationClip());
+        asset._animationClips = null;
+        var setter = new Setter();
+
+        asset.CreateAnimationClipRepository(setter, Host.Facing(0f, -1f), new Clock(), Host.SoundPlayer([]));
+
+        Assert.Equal(7, setter.Clips.Count);
+    }
+
+    [Fact]
     public void SoundPastTheLastFrameIsRefused()
     {
         var asset = Asset(new AnimationClip(), Sound(1.5f, null));

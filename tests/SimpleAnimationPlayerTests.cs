@@ -14,9 +14,9 @@ public class SimpleAnimationPlayerTests
     private static readonly AnimationClip Run = new() { length = 0.5f };
 
     /// <summary>As Unity runs it: added to the character, directions injected, then Awake.</summary>
-    private static SimpleAnimationPlayer Awoken(ICameraRotation rotator = null)
+    private static SimpleAnimationPlayer Awoken(ICameraRotation rotator = null, params AnimationClip[] clips)
     {
-        var player = EngineHost.Character(Walk, Run).AddComponent<SimpleAnimationPlayer>();
+        var player = EngineHost.Character(clips.Length > 0 ? clips : [Walk, Run]).AddComponent<SimpleAnimationPlayer>();
         player.InjectDirection(Host.Facing(1f, 0f), Host.World(0f, 1f), rotator);
         player.Awake();
         return player;
@@ -68,5 +68,16 @@ public class SimpleAnimationPlayerTests
         player.SetClip(Walk);
 
         Assert.Equal(0, player.GetTime());
+    }
+
+    [Fact]
+    public void AClipThatTwoStatesShareIsSetUpAndPlays()
+    {
+        var player = Awoken(null, Walk, Run, Walk);
+
+        player.SetClip(Walk);
+
+        Assert.Equal([Walk, Run, Walk], player.startAnimationClips);
+        Assert.True(player.IsPlaying(Walk));
     }
 }

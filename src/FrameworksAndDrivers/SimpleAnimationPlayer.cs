@@ -83,9 +83,9 @@ namespace ST.Animations.FrameworksAndDrivers
 			for (int i = 0; i < clips.Length; i++)
 			{
 				startAnimationClips.Add(clips[i]);
-				// Maps each clip to its index in the controller's list; Dictionary.Add throws if
-				// the same clip appears twice.
-				_originalKeyPair.Add(clips[i], i);
+				// Maps each clip to its index in the controller's list; a clip that the controller
+				// lists twice, once per state that uses it, maps to its last index.
+				_originalKeyPair[clips[i]] = i;
 			}
 
 

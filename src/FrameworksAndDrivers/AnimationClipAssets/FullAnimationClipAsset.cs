@@ -76,10 +76,9 @@ namespace ST.Animations.FrameworksAndDrivers.AnimationClipAssets
         private IEnumerable<AnimationClip> GetAllAnimationClips()
         {
             // Seeded with the extra clips before the eight direction clips are added, so a clip
-            // shared by several directions or also in _animationClips is kept once.
-            // _animationClips must not be null, since the HashSet constructor throws on a null
-            // collection.
-            var clips = new HashSet<AnimationClip>(_animationClips)
+            // shared by several directions or also in _animationClips is kept once. The engine
+            // does not serialize a HashSet, so a loaded asset's _animationClips is null.
+            var clips = new HashSet<AnimationClip>(_animationClips ?? [])
             {
                 LeftUpAnimation, UpAnimation, RightUpAnimation,
                 LeftAnimation, RightAnimation,

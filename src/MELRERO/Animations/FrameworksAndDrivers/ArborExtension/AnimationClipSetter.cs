@@ -23,9 +23,12 @@ namespace MELRERO.Animations.FrameworksAndDrivers.ArborExtension
         private void Reset()
         {
             // Unity calls Reset when the component is added or reset in the editor, so the clip
-            // defaults to the one on the AnimationLooper of the same GameObject.
+            // defaults to the one on the AnimationLooper of the same GameObject, if it has one.
             var looper = GetComponent<AnimationLooper>();
-            animationClip = looper.animationClip;
+            if (looper != null)
+            {
+                animationClip = looper.animationClip;
+            }
         }
 
         public override void OnCalculate()
