@@ -28,18 +28,18 @@ public class AnimationContainer : Object
     {
       // Reads the raw reference stored at the field's native offset. The offset is looked up on
       // each access rather than cached.
-      nint num = *(nint*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(AnimationContainer.NativeFieldInfoPtr__objects));
+      nint num = *(nint*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(AnimationContainer.NativeFieldInfoPtr__objects));
       // A zero pointer maps to null. Otherwise each read builds a new wrapper, so two reads give
       // distinct managed objects over one native dictionary.
       return num == 0 ? null : new Dictionary<Type, Object>(num);
     }
     set
     {
-      nint obj = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      nint obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       // The store goes through the GC write barrier so the native collector sees the new
       // reference. A plain pointer write would skip that. The value uses the non-NotNull
       // conversion, unlike this, so null is accepted.
-      IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (nint) ((byte*) obj + (int) IL2CPP.il2cpp_field_get_offset(AnimationContainer.NativeFieldInfoPtr__objects)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (nint) ((byte*) obj + (int) IL2CPP.il2cpp_field_get_offset(AnimationContainer.NativeFieldInfoPtr__objects)), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 
@@ -47,15 +47,15 @@ public class AnimationContainer : Object
   {
     get
     {
-      nint num = *(nint*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(AnimationContainer.NativeFieldInfoPtr__objectWithIds));
+      nint num = *(nint*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(AnimationContainer.NativeFieldInfoPtr__objectWithIds));
       // Same rule as _objects: zero gives null, and any other value gives a fresh wrapper per
       // read.
       return num == 0 ? null : new List<AnimationContainer.ObjectWithId>(num);
     }
     set
     {
-      nint obj = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-      IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (nint) ((byte*) obj + (int) IL2CPP.il2cpp_field_get_offset(AnimationContainer.NativeFieldInfoPtr__objectWithIds)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      nint obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+      IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (nint) ((byte*) obj + (int) IL2CPP.il2cpp_field_get_offset(AnimationContainer.NativeFieldInfoPtr__objectWithIds)), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 
@@ -63,11 +63,11 @@ public class AnimationContainer : Object
   [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 860720, XrefRangeEnd = 860731, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
   public unsafe T Resolve<T>() where T : class
   {
-    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     nint exc;
     // The pointer comes from the per-T store class, so the native generic method is specialized
     // once for each T and then reused.
-    nint num = IL2CPP.il2cpp_runtime_invoke(AnimationContainer.MethodInfoStoreGeneric_Resolve_Public_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+    nint num = IL2CPP.il2cpp_runtime_invoke(AnimationContainer.MethodInfoStoreGeneric_Resolve_Public_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
     // A native exception is rethrown before the result pointer is touched, so a failed call never
     // reaches the conversion below.
     Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -78,12 +78,12 @@ public class AnimationContainer : Object
   [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 860731, XrefRangeEnd = 860746, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
   public unsafe T ResolveId<T>(string id) where T : class
   {
-    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     nint* args = stackalloc nint[1];
     // The id is copied into a new native string on every call.
     args[0] = IL2CPP.ManagedStringToIl2Cpp(id);
     nint exc;
-    nint num = IL2CPP.il2cpp_runtime_invoke(AnimationContainer.MethodInfoStoreGeneric_ResolveId_Public_T_String_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exc);
+    nint num = IL2CPP.il2cpp_runtime_invoke(AnimationContainer.MethodInfoStoreGeneric_ResolveId_Public_T_String_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
     return IL2CPP.PointerToValueGeneric<T>(num, false, true);
   }
@@ -98,7 +98,7 @@ public class AnimationContainer : Object
     : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AnimationContainer>.NativeClassPtr))
   {
     nint exc;
-    IL2CPP.il2cpp_runtime_invoke(AnimationContainer.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+    IL2CPP.il2cpp_runtime_invoke(AnimationContainer.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
   }
 
@@ -135,7 +135,7 @@ public class AnimationContainer : Object
   /// </summary>
   private static nint MakeGenericMethodPointer<T>(nint method)
   {
-    return IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) new MethodInfo(IL2CPP.il2cpp_method_get_object(method, Il2CppClassPointerStore<AnimationContainer>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Type>(new Type[1]
+    return IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new MethodInfo(IL2CPP.il2cpp_method_get_object(method, Il2CppClassPointerStore<AnimationContainer>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Type>(new Type[1]
     {
       Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
     }))));
@@ -179,13 +179,13 @@ public class AnimationContainer : Object
     {
       get
       {
-        nint field = (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(AnimationContainer.ObjectWithId.NativeFieldInfoPtr_Id));
+        nint field = (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(AnimationContainer.ObjectWithId.NativeFieldInfoPtr_Id));
         // Each read converts the native string into a new managed string.
         return IL2CPP.Il2CppStringToManaged(*(nint*) field);
       }
       set
       {
-        nint obj = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        nint obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // Each write allocates a new native string and stores it through the write barrier.
         IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (nint) ((byte*) obj + (int) IL2CPP.il2cpp_field_get_offset(AnimationContainer.ObjectWithId.NativeFieldInfoPtr_Id)), IL2CPP.ManagedStringToIl2Cpp(value));
       }
@@ -195,13 +195,13 @@ public class AnimationContainer : Object
     {
       get
       {
-        nint num = *(nint*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(AnimationContainer.ObjectWithId.NativeFieldInfoPtr_Object));
+        nint num = *(nint*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(AnimationContainer.ObjectWithId.NativeFieldInfoPtr_Object));
         return num == 0 ? null : new Object(num);
       }
       set
       {
-        nint obj = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-        IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (nint) ((byte*) obj + (int) IL2CPP.il2cpp_field_get_offset(AnimationContainer.ObjectWithId.NativeFieldInfoPtr_Object)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+        nint obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (nint) ((byte*) obj + (int) IL2CPP.il2cpp_field_get_offset(AnimationContainer.ObjectWithId.NativeFieldInfoPtr_Object)), IL2CPP.Il2CppObjectBaseToPtr(value));
       }
     }
 
@@ -209,13 +209,13 @@ public class AnimationContainer : Object
     {
       get
       {
-        nint num = *(nint*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(AnimationContainer.ObjectWithId.NativeFieldInfoPtr_Type));
+        nint num = *(nint*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(AnimationContainer.ObjectWithId.NativeFieldInfoPtr_Type));
         return num == 0 ? null : new Type(num);
       }
       set
       {
-        nint obj = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-        IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (nint) ((byte*) obj + (int) IL2CPP.il2cpp_field_get_offset(AnimationContainer.ObjectWithId.NativeFieldInfoPtr_Type)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+        nint obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (nint) ((byte*) obj + (int) IL2CPP.il2cpp_field_get_offset(AnimationContainer.ObjectWithId.NativeFieldInfoPtr_Type)), IL2CPP.Il2CppObjectBaseToPtr(value));
       }
     }
 
@@ -228,10 +228,10 @@ public class AnimationContainer : Object
       nint* args = stackalloc nint[3];
       args[0] = IL2CPP.ManagedStringToIl2Cpp(id);
       // Null o or type are passed as zero pointers and are not rejected here.
-      args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) o);
-      args[2] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) type);
+      args[1] = IL2CPP.Il2CppObjectBaseToPtr(o);
+      args[2] = IL2CPP.Il2CppObjectBaseToPtr(type);
       nint exc;
-      IL2CPP.il2cpp_runtime_invoke(AnimationContainer.ObjectWithId.NativeMethodInfoPtr__ctor_Public_Void_String_Object_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exc);
+      IL2CPP.il2cpp_runtime_invoke(AnimationContainer.ObjectWithId.NativeMethodInfoPtr__ctor_Public_Void_String_Object_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -269,12 +269,12 @@ public class AnimationContainer : Object
     {
       get
       {
-        nint field = (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(AnimationContainer.ResolveIdClosure<T>.NativeFieldInfoPtr_id));
+        nint field = (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(AnimationContainer.ResolveIdClosure<T>.NativeFieldInfoPtr_id));
         return IL2CPP.Il2CppStringToManaged(*(nint*) field);
       }
       set
       {
-        nint obj = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        nint obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (nint) ((byte*) obj + (int) IL2CPP.il2cpp_field_get_offset(AnimationContainer.ResolveIdClosure<T>.NativeFieldInfoPtr_id)), IL2CPP.ManagedStringToIl2Cpp(value));
       }
     }
@@ -283,12 +283,12 @@ public class AnimationContainer : Object
     [CallerCount(0)]
     public unsafe bool IsMatch(AnimationContainer.ObjectWithId s)
     {
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       nint* args = stackalloc nint[1];
       // A null entry is passed as a zero pointer.
-      args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) s);
+      args[0] = IL2CPP.Il2CppObjectBaseToPtr(s);
       nint exc;
-      nint num = IL2CPP.il2cpp_runtime_invoke(AnimationContainer.ResolveIdClosure<T>.NativeMethodInfoPtr_IsMatch, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exc);
+      nint num = IL2CPP.il2cpp_runtime_invoke(AnimationContainer.ResolveIdClosure<T>.NativeMethodInfoPtr_IsMatch, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
       // The native call returns a boxed bool, which is unboxed here to read the value.
       return *(bool*) IL2CPP.il2cpp_object_unbox(num);
@@ -300,7 +300,7 @@ public class AnimationContainer : Object
       : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AnimationContainer.ResolveIdClosure<T>>.NativeClassPtr))
     {
       nint exc;
-      IL2CPP.il2cpp_runtime_invoke(AnimationContainer.ResolveIdClosure<T>.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+      IL2CPP.il2cpp_runtime_invoke(AnimationContainer.ResolveIdClosure<T>.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

@@ -112,7 +112,7 @@ public class DiContainerWrapper : Il2CppSystem.Object
         /// Built once per closed T: the open native method is made generic over T's native class
         /// and cached, so a T with no registered native class cannot resolve.
         /// </summary>
-        internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Reflection.MethodInfo)new global::Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(DiContainerWrapper.NativeMethodInfoPtr_Resolve_Public_Virtual_Final_New_T_0, Il2CppClassPointerStore<DiContainerWrapper>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new global::Il2CppSystem.Type[]
+        internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new global::Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(DiContainerWrapper.NativeMethodInfoPtr_Resolve_Public_Virtual_Final_New_T_0, Il2CppClassPointerStore<DiContainerWrapper>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new global::Il2CppSystem.Type[]
         {
             global::Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
         }))));
@@ -120,7 +120,7 @@ public class DiContainerWrapper : Il2CppSystem.Object
 
     private sealed class MethodInfoStoreGeneric_ResolveId_Public_Virtual_Final_New_T_String_0<T>
     {
-        internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Reflection.MethodInfo)new global::Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(DiContainerWrapper.NativeMethodInfoPtr_ResolveId_Public_Virtual_Final_New_T_String_0, Il2CppClassPointerStore<DiContainerWrapper>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new global::Il2CppSystem.Type[]
+        internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new global::Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(DiContainerWrapper.NativeMethodInfoPtr_ResolveId_Public_Virtual_Final_New_T_String_0, Il2CppClassPointerStore<DiContainerWrapper>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new global::Il2CppSystem.Type[]
         {
             global::Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
         }))));

@@ -23,8 +23,8 @@ public class RenderedDirectionWithRotator : ST.Geometry.Domain.IRenderedDirectio
         var __args = stackalloc IntPtr[2];
         // Arguments are passed as raw native object pointers in declared order: world direction
         // first, camera rotation second, matching the native constructor signature.
-        __args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) worldDirection);
-        __args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) cameraRotation);
+        __args[0] = IL2CPP.Il2CppObjectBaseToPtr(worldDirection);
+        __args[1] = IL2CPP.Il2CppObjectBaseToPtr(cameraRotation);
         // The native object was already allocated by the chained this(pointer) call; this invoke
         // only runs its constructor body on that object.
         var __returnedException = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_IWorldDirection_ICameraRotation_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out exceptionPtr);

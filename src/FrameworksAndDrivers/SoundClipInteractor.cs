@@ -45,7 +45,7 @@ namespace ST.Animations.FrameworksAndDrivers
             {
                 // The field address is the object base plus the runtime-reported offset; it is
                 // looked up on every access instead of being hardcoded.
-                nint fieldAddress = (nint)((byte*)(void*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(SoundClipInteractor.NativeFieldInfoPtr__soundPlayer));
+                nint fieldAddress = (nint)((byte*)(void*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SoundClipInteractor.NativeFieldInfoPtr__soundPlayer));
                 nint objectPtr = *(nint*)fieldAddress;
                 ST.Sounds.Domain.ISoundPlayer result;
                 // A zero pointer means the native field is null, so null is returned rather than a
@@ -62,10 +62,10 @@ namespace ST.Animations.FrameworksAndDrivers
             }
             set
             {
-                nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Reference fields must be written through the GC write barrier so the collector
                 // sees the new reference; a plain pointer store could let it be collected.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (nint)((byte*)(void*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(SoundClipInteractor.NativeFieldInfoPtr__soundPlayer)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (nint)((byte*)(void*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(SoundClipInteractor.NativeFieldInfoPtr__soundPlayer)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -73,7 +73,7 @@ namespace ST.Animations.FrameworksAndDrivers
         {
             get
             {
-                nint fieldAddress = (nint)((byte*)(void*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(SoundClipInteractor.NativeFieldInfoPtr__animationSounds));
+                nint fieldAddress = (nint)((byte*)(void*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SoundClipInteractor.NativeFieldInfoPtr__animationSounds));
                 nint objectPtr = *(nint*)fieldAddress;
                 Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<ST.Animations.ApplicationBusinessRules.AnimationSound> result;
                 if (objectPtr != 0)
@@ -90,8 +90,8 @@ namespace ST.Animations.FrameworksAndDrivers
             }
             set
             {
-                nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (nint)((byte*)(void*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(SoundClipInteractor.NativeFieldInfoPtr__animationSounds)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (nint)((byte*)(void*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(SoundClipInteractor.NativeFieldInfoPtr__animationSounds)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -99,14 +99,14 @@ namespace ST.Animations.FrameworksAndDrivers
         {
             get
             {
-                nint fieldAddress = (nint)((byte*)(void*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(SoundClipInteractor.NativeFieldInfoPtr__length));
+                nint fieldAddress = (nint)((byte*)(void*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SoundClipInteractor.NativeFieldInfoPtr__length));
                 // Value-type fields are read and written in place with no barrier, since they hold
                 // no object reference.
                 return *(float*)fieldAddress;
             }
             set
             {
-                *(float*)((byte*)(void*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(SoundClipInteractor.NativeFieldInfoPtr__length)) = value;
+                *(float*)((byte*)(void*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SoundClipInteractor.NativeFieldInfoPtr__length)) = value;
             }
         }
 
@@ -114,12 +114,12 @@ namespace ST.Animations.FrameworksAndDrivers
         {
             get
             {
-                nint fieldAddress = (nint)((byte*)(void*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(SoundClipInteractor.NativeFieldInfoPtr__curTime));
+                nint fieldAddress = (nint)((byte*)(void*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SoundClipInteractor.NativeFieldInfoPtr__curTime));
                 return *(float*)fieldAddress;
             }
             set
             {
-                *(float*)((byte*)(void*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(SoundClipInteractor.NativeFieldInfoPtr__curTime)) = value;
+                *(float*)((byte*)(void*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SoundClipInteractor.NativeFieldInfoPtr__curTime)) = value;
             }
         }
 
@@ -134,11 +134,11 @@ namespace ST.Animations.FrameworksAndDrivers
             nint exception = 0;
             nint* args = stackalloc nint[1];
 
-            *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)soundPlayer);
+            *args = IL2CPP.Il2CppObjectBaseToPtr(soundPlayer);
 
             // Any native exception comes back through the out parameter instead of unwinding, and
             // the next line turns it into a managed exception.
-            IL2CPP.il2cpp_runtime_invoke(SoundClipInteractor.NativeMethodInfoPtr__ctor_Public_Void_ISoundPlayer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, out exception);
+            IL2CPP.il2cpp_runtime_invoke(SoundClipInteractor.NativeMethodInfoPtr__ctor_Public_Void_ISoundPlayer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

@@ -39,7 +39,7 @@ namespace ST.Animations.FrameworksAndDrivers
         {
             get
             {
-                nint fieldAddress = (nint)((byte*)(void*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(SpineClipInteractor.NativeFieldInfoPtr__skeletonAnimation));
+                nint fieldAddress = (nint)((byte*)(void*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SpineClipInteractor.NativeFieldInfoPtr__skeletonAnimation));
                 nint objectPtr = *(nint*)fieldAddress;
                 Spine.Unity.SkeletonAnimation result;
                 // A zero field pointer maps to null, so a missing skeleton animation reads as null
@@ -56,8 +56,8 @@ namespace ST.Animations.FrameworksAndDrivers
             }
             set
             {
-                nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (nint)((byte*)(void*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(SpineClipInteractor.NativeFieldInfoPtr__skeletonAnimation)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (nint)((byte*)(void*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(SpineClipInteractor.NativeFieldInfoPtr__skeletonAnimation)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -65,7 +65,7 @@ namespace ST.Animations.FrameworksAndDrivers
         {
             get
             {
-                nint fieldAddress = (nint)((byte*)(void*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(SpineClipInteractor.NativeFieldInfoPtr__spineClipRepository));
+                nint fieldAddress = (nint)((byte*)(void*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SpineClipInteractor.NativeFieldInfoPtr__spineClipRepository));
                 nint objectPtr = *(nint*)fieldAddress;
                 ST.Animations.ApplicationBusinessRules.ISpineClipRepository result;
                 if (objectPtr != 0)
@@ -80,8 +80,8 @@ namespace ST.Animations.FrameworksAndDrivers
             }
             set
             {
-                nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (nint)((byte*)(void*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(SpineClipInteractor.NativeFieldInfoPtr__spineClipRepository)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (nint)((byte*)(void*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(SpineClipInteractor.NativeFieldInfoPtr__spineClipRepository)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -89,14 +89,14 @@ namespace ST.Animations.FrameworksAndDrivers
         {
             get
             {
-                nint fieldAddress = (nint)((byte*)(void*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(SpineClipInteractor.NativeFieldInfoPtr__preAnimationName));
+                nint fieldAddress = (nint)((byte*)(void*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SpineClipInteractor.NativeFieldInfoPtr__preAnimationName));
                 // Each read builds a new managed string copy, so repeated reads in a loop allocate
                 // each time.
                 return IL2CPP.Il2CppStringToManaged(*(nint*)fieldAddress);
             }
             set
             {
-                nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The managed value is turned into a new native string before the barrier write,
                 // so later changes on either side are not shared.
                 IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (nint)((byte*)(void*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(SpineClipInteractor.NativeFieldInfoPtr__preAnimationName)), IL2CPP.ManagedStringToIl2Cpp(value));
@@ -108,13 +108,13 @@ namespace ST.Animations.FrameworksAndDrivers
         public virtual unsafe void SetSpineClip(ST.Animations.ApplicationBusinessRules.ISpineClipRepository spineClipRepository)
         {
             // Fails early if this proxy has no native object, before any argument is marshalled.
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = 0;
             nint* args = stackalloc nint[1];
 
-            *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)spineClipRepository);
+            *args = IL2CPP.Il2CppObjectBaseToPtr(spineClipRepository);
 
-            IL2CPP.il2cpp_runtime_invoke(SpineClipInteractor.NativeMethodInfoPtr_SetSpineClip_Public_Virtual_Final_New_Void_ISpineClipRepository_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, out exception);
+            IL2CPP.il2cpp_runtime_invoke(SpineClipInteractor.NativeMethodInfoPtr_SetSpineClip_Public_Virtual_Final_New_Void_ISpineClipRepository_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -129,9 +129,9 @@ namespace ST.Animations.FrameworksAndDrivers
             nint exception = 0;
             nint* args = stackalloc nint[1];
 
-            *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)skeletonAnimation);
+            *args = IL2CPP.Il2CppObjectBaseToPtr(skeletonAnimation);
 
-            IL2CPP.il2cpp_runtime_invoke(SpineClipInteractor.NativeMethodInfoPtr__ctor_Public_Void_SkeletonAnimation_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, out exception);
+            IL2CPP.il2cpp_runtime_invoke(SpineClipInteractor.NativeMethodInfoPtr__ctor_Public_Void_SkeletonAnimation_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -139,12 +139,12 @@ namespace ST.Animations.FrameworksAndDrivers
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 861408, XrefRangeEnd = 861412, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public virtual unsafe bool IsFinished()
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = 0;
             // The native method takes no arguments, so a null argument array is passed.
             void** args = null;
 
-            nint result = IL2CPP.il2cpp_runtime_invoke(SpineClipInteractor.NativeMethodInfoPtr_IsFinished_Public_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), args, out exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(SpineClipInteractor.NativeMethodInfoPtr_IsFinished_Public_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The runtime returns the bool as a boxed object, so it must be unboxed; reading the
             // result pointer directly would give an address, not the flag.

@@ -33,7 +33,7 @@ namespace ST.Animations.FrameworksAndDrivers
             {
                 // The renderer field is found from the runtime offset on each access, so layout
                 // changes in the native class need no change here.
-                nint fieldAddress = (nint)((byte*)(void*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(SpineClipVisible.NativeFieldInfoPtr__meshRenderer));
+                nint fieldAddress = (nint)((byte*)(void*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SpineClipVisible.NativeFieldInfoPtr__meshRenderer));
                 nint objectPtr = *(nint*)fieldAddress;
                 UnityEngine.MeshRenderer result;
                 // A zero pointer maps to null. A non-zero one is wrapped even if the Unity object
@@ -50,10 +50,10 @@ namespace ST.Animations.FrameworksAndDrivers
             }
             set
             {
-                nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Writing the renderer goes through the GC write barrier so the native object
                 // keeps the new reference alive.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (nint)((byte*)(void*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(SpineClipVisible.NativeFieldInfoPtr__meshRenderer)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (nint)((byte*)(void*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(SpineClipVisible.NativeFieldInfoPtr__meshRenderer)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -68,9 +68,9 @@ namespace ST.Animations.FrameworksAndDrivers
             nint exception = 0;
             nint* args = stackalloc nint[1];
 
-            *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)meshRenderer);
+            *args = IL2CPP.Il2CppObjectBaseToPtr(meshRenderer);
 
-            IL2CPP.il2cpp_runtime_invoke(SpineClipVisible.NativeMethodInfoPtr__ctor_Public_Void_MeshRenderer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, out exception);
+            IL2CPP.il2cpp_runtime_invoke(SpineClipVisible.NativeMethodInfoPtr__ctor_Public_Void_MeshRenderer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -79,13 +79,13 @@ namespace ST.Animations.FrameworksAndDrivers
         public virtual unsafe void Enable()
         {
             // Checks that the proxy still has a native object before making the call.
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = 0;
             void** args = null;
 
             // A failure inside the native Enable is raised as a managed exception on the next line
             // instead of being lost.
-            IL2CPP.il2cpp_runtime_invoke(SpineClipVisible.NativeMethodInfoPtr_Enable_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), args, out exception);
+            IL2CPP.il2cpp_runtime_invoke(SpineClipVisible.NativeMethodInfoPtr_Enable_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -93,11 +93,11 @@ namespace ST.Animations.FrameworksAndDrivers
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 861414, XrefRangeEnd = 861416, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public virtual unsafe void Disable()
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = 0;
             void** args = null;
 
-            IL2CPP.il2cpp_runtime_invoke(SpineClipVisible.NativeMethodInfoPtr_Disable_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), args, out exception);
+            IL2CPP.il2cpp_runtime_invoke(SpineClipVisible.NativeMethodInfoPtr_Disable_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

@@ -26,9 +26,9 @@ public class FlexibleAnimateInformation : FlexibleField<AnimationData>
     {
         // The native object already exists from the chained pointer constructor, so this only
         // fetches its pointer to run the native constructor on it.
-        var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+        var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // A null value passes a zero pointer, and the native constructor decides how to handle it.
-        var ___value = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+        var ___value = IL2CPP.Il2CppObjectBaseToPtr(value);
         IntPtr* ___args = stackalloc IntPtr[] { ___value };
 
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_AnimationData_0, __this, ((void**)___args), out var exc);
@@ -41,8 +41,8 @@ public class FlexibleAnimateInformation : FlexibleField<AnimationData>
     // AnyParameterReferenceからの変換
     public unsafe FlexibleAnimateInformation(AnyParameterReference parameter) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FlexibleAnimateInformation>.NativeClassPtr))
     {
-        var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-        var ___parameter = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameter);
+        var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        var ___parameter = IL2CPP.Il2CppObjectBaseToPtr(parameter);
         IntPtr* ___args = stackalloc IntPtr[] { ___parameter };
 
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_AnyParameterReference_0, __this, ((void**)___args), out var exc);
@@ -53,8 +53,8 @@ public class FlexibleAnimateInformation : FlexibleField<AnimationData>
     // InputSlotAnyからの変換
     public unsafe FlexibleAnimateInformation(Arbor.InputSlotAny slot) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FlexibleAnimateInformation>.NativeClassPtr))
     {
-        var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-        var ___slot = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)slot);
+        var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        var ___slot = IL2CPP.Il2CppObjectBaseToPtr(slot);
         IntPtr* ___args = stackalloc IntPtr[] { ___slot };
 
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_InputSlotAny_0, __this, ((void**)___args), out var exc);
@@ -65,7 +65,7 @@ public class FlexibleAnimateInformation : FlexibleField<AnimationData>
     // AnimationDataへの変換
     public static unsafe implicit operator AnimationData(FlexibleAnimateInformation animateInformation)
     {
-        var ___animateInformation = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)animateInformation);
+        var ___animateInformation = IL2CPP.Il2CppObjectBaseToPtr(animateInformation);
         IntPtr* ___args = stackalloc IntPtr[] { ___animateInformation };
         // Static conversion, so the instance pointer is zero and the field is passed as the only
         // argument.

@@ -18,7 +18,7 @@ namespace ST.Animations.FrameworksAndDrivers.FullAnimeTimeline
         {
             get
             {
-                IntPtr fieldPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(SimpleAnimationRenderedDirection.NativeFieldInfoPtr__simpleAnimationPlayer));
+                IntPtr fieldPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(SimpleAnimationRenderedDirection.NativeFieldInfoPtr__simpleAnimationPlayer));
                 // The field holds a raw native object pointer; it is read fresh on every access,
                 // so each get returns a new managed wrapper around the same native object.
                 IntPtr intPtr = *(IntPtr*) fieldPtr;
@@ -32,10 +32,10 @@ namespace ST.Animations.FrameworksAndDrivers.FullAnimeTimeline
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Writes go through the GC write barrier so the native collector sees the new
                 // reference; a plain pointer store would bypass it.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr) ( (byte*) intPtr + (int) IL2CPP.il2cpp_field_get_offset(SimpleAnimationRenderedDirection.NativeFieldInfoPtr__simpleAnimationPlayer)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr) ( (byte*) intPtr + (int) IL2CPP.il2cpp_field_get_offset(SimpleAnimationRenderedDirection.NativeFieldInfoPtr__simpleAnimationPlayer)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
         

@@ -37,7 +37,7 @@ public class OctasSpineClip : Object
   public virtual unsafe SpineClipData GetClipData()
   {
     IntPtr returnedException;
-    var noAllocReturnValue = IL2CPP.il2cpp_runtime_invoke(OctasSpineClip.NativeMethodInfoPtr_GetClipData_Public_Virtual_Final_New_SpineClipData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out returnedException);
+    var noAllocReturnValue = IL2CPP.il2cpp_runtime_invoke(OctasSpineClip.NativeMethodInfoPtr_GetClipData_Public_Virtual_Final_New_SpineClipData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out returnedException);
     // A native exception is rethrown here as a managed one before the return value is touched.
     Il2CppException.RaiseExceptionIfNecessary(returnedException);
     return noAllocReturnValue == IntPtr.Zero ? null : new SpineClipData(noAllocReturnValue);
@@ -47,7 +47,7 @@ public class OctasSpineClip : Object
   public virtual unsafe float GetLength()
   {
     IntPtr returnedException;
-    var noAllocReturnValue = IL2CPP.il2cpp_runtime_invoke(OctasSpineClip.NativeMethodInfoPtr_GetLength_Public_Virtual_Final_New_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out returnedException);
+    var noAllocReturnValue = IL2CPP.il2cpp_runtime_invoke(OctasSpineClip.NativeMethodInfoPtr_GetLength_Public_Virtual_Final_New_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out returnedException);
     Il2CppException.RaiseExceptionIfNecessary(returnedException);
     // The native call returns a boxed float; unboxing gives a pointer to the value, which is read
     // once.
@@ -79,17 +79,17 @@ public class OctasSpineClip : Object
     {
       // The field address is the object base plus the runtime field offset; the NotNull conversion
       // throws if this wrapper has no native object.
-      IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(OctasSpineClip.NativeFieldInfoPtr__clips);
+      IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(OctasSpineClip.NativeFieldInfoPtr__clips);
       IntPtr pointer = *(IntPtr*) num;
       // A zero native reference comes back as null rather than as an empty array wrapper.
       return pointer == IntPtr.Zero ? null : new Il2CppReferenceArray<SpineClipData>(pointer);
     }
     set
     {
-      IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(OctasSpineClip.NativeFieldInfoPtr__clips);
+      IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(OctasSpineClip.NativeFieldInfoPtr__clips);
       // Reference stores go through the GC write barrier so the collector sees the new reference;
       // assigning null stores a zero pointer.
-      IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), num, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) (Il2CppObjectBase) value));
+      IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), num, IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 
@@ -97,14 +97,14 @@ public class OctasSpineClip : Object
   {
     get
     {
-      IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(OctasSpineClip.NativeFieldInfoPtr__renderedDirection);
+      IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(OctasSpineClip.NativeFieldInfoPtr__renderedDirection);
       IntPtr pointer = *(IntPtr*) num;
       return pointer == IntPtr.Zero ? null : new IRenderedDirection(pointer);
     }
     set
     {
-      IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(OctasSpineClip.NativeFieldInfoPtr__renderedDirection);
-      IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), num, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) (Il2CppObjectBase) value));
+      IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(OctasSpineClip.NativeFieldInfoPtr__renderedDirection);
+      IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), num, IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 
@@ -112,14 +112,14 @@ public class OctasSpineClip : Object
   {
     get
     {
-      IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(OctasSpineClip.NativeFieldInfoPtr__useLoop);
+      IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(OctasSpineClip.NativeFieldInfoPtr__useLoop);
       return *(bool*) num;
     }
     set
     {
       // The native bool is one byte, so the flag is written as 1 or 0 rather than as a managed
       // bool.
-      IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(OctasSpineClip.NativeFieldInfoPtr__useLoop);
+      IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(OctasSpineClip.NativeFieldInfoPtr__useLoop);
       *(sbyte*) num = value ? (sbyte) 1 : (sbyte) 0;
     }
   }
@@ -128,12 +128,12 @@ public class OctasSpineClip : Object
   {
     get
     {
-      IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(OctasSpineClip.NativeFieldInfoPtr__length);
+      IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(OctasSpineClip.NativeFieldInfoPtr__length);
       return *(float*) num;
     }
     set
     {
-      IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(OctasSpineClip.NativeFieldInfoPtr__length);
+      IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(OctasSpineClip.NativeFieldInfoPtr__length);
       *(float*) num = value;
     }
   }

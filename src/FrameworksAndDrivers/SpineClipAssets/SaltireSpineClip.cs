@@ -37,7 +37,7 @@ public class SaltireSpineClip : Object
   public virtual unsafe SpineClipData GetClipData()
   {
     IntPtr returnedException;
-    IntPtr noAllocReturnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetClipData_Public_Virtual_Final_New_SpineClipData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out returnedException);
+    IntPtr noAllocReturnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetClipData_Public_Virtual_Final_New_SpineClipData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out returnedException);
     // Raises a managed exception when the native call reported one, so no return value is read
     // after a failure.
     Il2CppException.RaiseExceptionIfNecessary(returnedException);
@@ -48,7 +48,7 @@ public class SaltireSpineClip : Object
   public virtual unsafe float GetLength()
   {
     IntPtr returnedException;
-    var noAllocReturnValue = IL2CPP.il2cpp_runtime_invoke(SaltireSpineClip.NativeMethodInfoPtr_GetLength_Public_Virtual_Final_New_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out returnedException);
+    var noAllocReturnValue = IL2CPP.il2cpp_runtime_invoke(SaltireSpineClip.NativeMethodInfoPtr_GetLength_Public_Virtual_Final_New_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out returnedException);
     Il2CppException.RaiseExceptionIfNecessary(returnedException);
     // The boxed native float is unboxed and dereferenced; the box itself is not kept.
     return *(float*) IL2CPP.il2cpp_object_unbox(noAllocReturnValue);
@@ -85,13 +85,13 @@ public class SaltireSpineClip : Object
   {
     get
     {
-      IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(SaltireSpineClip.NativeFieldInfoPtr__useLoop);
+      IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(SaltireSpineClip.NativeFieldInfoPtr__useLoop);
       return *(bool*) num;
     }
     set
     {
       // Stored as a single byte of 1 or 0 to match the native bool layout.
-      IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(SaltireSpineClip.NativeFieldInfoPtr__useLoop);
+      IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(SaltireSpineClip.NativeFieldInfoPtr__useLoop);
       *(sbyte*) num = value ? (sbyte) 1 : (sbyte) 0;
     }
   }
@@ -102,17 +102,17 @@ public class SaltireSpineClip : Object
     {
       // Computes the field address from the object pointer and the runtime offset; throws if the
       // wrapper points at nothing.
-      IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(SaltireSpineClip.NativeFieldInfoPtr__clips);
+      IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(SaltireSpineClip.NativeFieldInfoPtr__clips);
       IntPtr pointer = *(IntPtr*) num;
       // A null native array maps to null; callers must check before indexing.
       return pointer == IntPtr.Zero ? null : new Il2CppReferenceArray<SpineClipData>(pointer);
     }
     set
     {
-      IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(SaltireSpineClip.NativeFieldInfoPtr__clips);
+      IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(SaltireSpineClip.NativeFieldInfoPtr__clips);
       // Written through the write barrier so the native GC tracks the stored array; null clears
       // the field.
-      IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), num, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) (Il2CppObjectBase) value));
+      IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), num, IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 
@@ -120,17 +120,17 @@ public class SaltireSpineClip : Object
   {
     get
     {
-      IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(SaltireSpineClip.NativeFieldInfoPtr__renderedDirection);
+      IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(SaltireSpineClip.NativeFieldInfoPtr__renderedDirection);
       IntPtr pointer = *(IntPtr*) num;
       // A zero pointer gives null instead of a wrapper around nothing.
       return pointer == IntPtr.Zero ? null : new IRenderedDirection(pointer);
     }
     set
     {
-      IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(SaltireSpineClip.NativeFieldInfoPtr__renderedDirection);
+      IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(SaltireSpineClip.NativeFieldInfoPtr__renderedDirection);
       // The interface reference is stored through the GC write barrier like any other object
       // reference.
-      IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), num, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) (Il2CppObjectBase) value));
+      IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), num, IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 
@@ -138,14 +138,14 @@ public class SaltireSpineClip : Object
   {
     get
     {
-      IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(SaltireSpineClip.NativeFieldInfoPtr__length);
+      IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(SaltireSpineClip.NativeFieldInfoPtr__length);
       return *(float*) num;
     }
     set
     {
       // The float is written in place with no range check, so negative or NaN lengths are stored
       // as given.
-      IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(SaltireSpineClip.NativeFieldInfoPtr__length);
+      IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(SaltireSpineClip.NativeFieldInfoPtr__length);
       *(float*) num = value;
     }
   }
