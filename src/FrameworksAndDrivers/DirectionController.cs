@@ -55,7 +55,6 @@ public class DirectionController : Il2CppSystem.Object
             // is private, so access rules are not enforced here.
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Rotator_Private_get_ICameraRotation_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            IntPtr rotatorPtr = intPtr;
             ST.Cameras.Domain.ICameraRotation result;
             // A zero pointer means the native property returned null; wrapping it would produce a
             // wrapper over nothing, so null is returned instead.
@@ -65,7 +64,7 @@ public class DirectionController : Il2CppSystem.Object
             }
             else
             {
-                result = new ST.Cameras.Domain.ICameraRotation(rotatorPtr);
+                result = new ST.Cameras.Domain.ICameraRotation(intPtr);
             }
             return result;
         }

@@ -85,7 +85,7 @@ public class RenderedDirectionWithRotator : ST.Geometry.Domain.IRenderedDirectio
             IWorldDirection result;
             // A zero slot means the native field is unset; returning null avoids wrapping an
             // invalid pointer.
-            if (num2 == (IntPtr) 0)
+            if (num2 == IntPtr.Zero)
             {
                 result = null;
             }
@@ -112,7 +112,7 @@ public class RenderedDirectionWithRotator : ST.Geometry.Domain.IRenderedDirectio
             var num = (IntPtr) ((byte*) (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__cameraRotation));
             var num2 = Unsafe.Read<IntPtr>((void*) num);
             ICameraRotation result;
-            if (num2 == (IntPtr) 0)
+            if (num2 == IntPtr.Zero)
             {
                 result = null;
             }

@@ -278,7 +278,6 @@ namespace ST.Animations.FrameworksAndDrivers
             IntPtr* arguments = null;
             IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(MoveUnitAsset.NativeMethodInfoPtr_CreateMoveUnitsFrameData_Public_FrameData_1_MoveUnit_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            IntPtr resultPtr = returnValue;
             FrameData<MoveUnit> result;
             // A null native result maps to null, so callers must check before use.
             if (returnValue == IntPtr.Zero)
@@ -287,7 +286,7 @@ namespace ST.Animations.FrameworksAndDrivers
             }
             else
             {
-                result = new FrameData<MoveUnit>(resultPtr);
+                result = new FrameData<MoveUnit>(returnValue);
             }
             return result;
         }

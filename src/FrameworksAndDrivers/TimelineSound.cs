@@ -158,7 +158,7 @@ public class TimelineSound : Il2CppSystem.Object
 			IntPtr intPtr = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CriAtomSource));
 			// A zero native field reads as null. Otherwise each read builds a new wrapper around
 			// the same native object.
-			if (!(intPtr == (IntPtr)0))
+			if (intPtr != IntPtr.Zero)
 			{
 				return new CriWare.CriAtomSource(intPtr);
 			}

@@ -111,7 +111,6 @@ public class SerializedAnimationSound : Il2CppSystem.Object
         IntPtr* intPtr2 = null;
         IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateNormalizedAnimationSound_Public_NormalizedAnimationSound_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
-        IntPtr value2 = value;
-        return (value == IntPtr.Zero) ? null : new global::ST.Animations.ApplicationBusinessRules.NormalizedAnimationSound(value2);
+        return (value == IntPtr.Zero) ? null : new global::ST.Animations.ApplicationBusinessRules.NormalizedAnimationSound(value);
     }
 }

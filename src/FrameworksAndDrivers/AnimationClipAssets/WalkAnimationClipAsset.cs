@@ -96,9 +96,8 @@ public class WalkAnimationClipAsset : AnimationClipAsset
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(container);
         IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CreateAnimationClipRepository_Public_Virtual_IAnimationClipRepository_IAnimationContainer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
-        IntPtr value = obj;
         // Returned as an interface wrapper, or null when the native method returns no repository.
-        return (obj == IntPtr.Zero) ? null : new global::ST.Animation.Domain.IAnimationClipRepository(value);
+        return (obj == IntPtr.Zero) ? null : new global::ST.Animation.Domain.IAnimationClipRepository(obj);
     }
 
     /// <summary>

@@ -130,8 +130,7 @@ public class WalkAndDashAnimationClip : Object
         // returned as null.
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAnimation_Public_Virtual_Final_New_AnimationClip_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        IntPtr intPtr2 = intPtr;
-        return (intPtr == IntPtr.Zero) ? null : new AnimationClip(intPtr2);
+        return (intPtr == IntPtr.Zero) ? null : new AnimationClip(intPtr);
     }
 
     [CallerCount(0)]

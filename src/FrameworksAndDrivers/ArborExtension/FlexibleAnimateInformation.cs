@@ -71,11 +71,8 @@ public class FlexibleAnimateInformation : FlexibleField<AnimationData>
         // argument.
         var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_AnimationData_FlexibleAnimateInformation_0, IntPtr.Zero, ((void**)___args), out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        var __resultIntPtr = (System.IntPtr)__result;
         // A zero native result maps to null rather than to a wrapper around a zero pointer.
-        var returnDataTmp = __result == System.IntPtr.Zero ? null : new AnimationData(__resultIntPtr);
-        var returnData = returnDataTmp;
-        return returnData;
+        return __result == System.IntPtr.Zero ? null : new AnimationData(__result);
     }
 
     static FlexibleAnimateInformation()

@@ -34,10 +34,9 @@ public class SpineClipAsset : ScriptableObject
         // An exception thrown inside the runtime is rethrown here as a managed exception before
         // the result is used.
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        var intPtr2 = intPtr;
         // A zero pointer means no clip was produced. Callers get null rather than a wrapper around
         // nothing.
-        return (intPtr != IntPtr.Zero) ? new ISpineClipRepository(intPtr2) : null;
+        return (intPtr != IntPtr.Zero) ? new ISpineClipRepository(intPtr) : null;
     }
 
     [CallerCount(0)]
@@ -45,16 +44,15 @@ public class SpineClipAsset : ScriptableObject
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // The method takes no arguments, so the argument list is a null pointer.
-        var ptr = (IntPtr*)(nint)0;
+        IntPtr* ptr = null;
         var intPtr = IL2CPP.il2cpp_runtime_invoke(
             IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
                 NativeMethodInfoPtr_GetSounds_Public_Abstract_Virtual_New_Il2CppReferenceArray_1_AnimationSound_0),
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        var intPtr2 = intPtr;
         // A zero pointer maps to null here too, not to an empty array.
         return (intPtr != IntPtr.Zero)
-            ? new Il2CppReferenceArray<AnimationSound>(intPtr2)
+            ? new Il2CppReferenceArray<AnimationSound>(intPtr)
             : null;
     }
 
@@ -64,7 +62,7 @@ public class SpineClipAsset : ScriptableObject
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var ptr = (IntPtr*)(nint)0;
+            IntPtr* ptr = null;
             var num = IL2CPP.il2cpp_runtime_invoke(
                 IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
                     NativeMethodInfoPtr_get_ClipLength_Public_Abstract_Virtual_New_get_Single_0),
@@ -84,7 +82,7 @@ public class SpineClipAsset : ScriptableObject
     {
         // The chained constructor has already allocated the native object. This call runs its
         // native constructor on it.
-        var ptr = (IntPtr*)(nint)0;
+        IntPtr* ptr = null;
         var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0,
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -35,8 +35,7 @@ namespace MELRERO.Animations.FrameworksAndDrivers
                 // A native exception is rethrown here before the result is used.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // A zero result means the native getter returned null.
-                var retVal = result == IntPtr.Zero ? null : new AnimationClipAsset(result);
-                return retVal;
+                return result == IntPtr.Zero ? null : new AnimationClipAsset(result);
             }
         }
         private static readonly IntPtr NativeMethodInfoPtr_get_Origin_Public_get_AnimationClipAsset_0;
@@ -53,8 +52,7 @@ namespace MELRERO.Animations.FrameworksAndDrivers
                 IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Next_Public_get_Il2CppReferenceArray_1_NextAnimationTransition_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)IntPtr.Zero, out var exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // Null when the native getter returned null. An empty array is a separate case.
-                var retVal = result == IntPtr.Zero ? null : new Il2CppReferenceArray<NextAnimationTransition>(result);
-                return retVal;
+                return result == IntPtr.Zero ? null : new Il2CppReferenceArray<NextAnimationTransition>(result);
             }
         }
         private static readonly IntPtr NativeMethodInfoPtr_get_Next_Public_get_Il2CppReferenceArray_1_NextAnimationTransition_0;
@@ -149,8 +147,7 @@ namespace MELRERO.Animations.FrameworksAndDrivers
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AnimationClipAsset_Public_get_AnimationClipAsset_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)IntPtr.Zero, out var exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
-                    var retVal = result == IntPtr.Zero ? null : new AnimationClipAsset(result);
-                    return retVal;
+                    return result == IntPtr.Zero ? null : new AnimationClipAsset(result);
                 }
             }
             private static readonly IntPtr NativeMethodInfoPtr_get_AnimationClipAsset_Public_get_AnimationClipAsset_0;
