@@ -28,10 +28,10 @@ public class AnimationContainer : Object
     {
       // Reads the raw reference stored at the field's native offset. The offset is looked up on
       // each access rather than cached.
-      nint num = *(nint*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(AnimationContainer.NativeFieldInfoPtr__objects));
+      nint fieldValue = *(nint*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(AnimationContainer.NativeFieldInfoPtr__objects));
       // A zero pointer maps to null. Otherwise each read builds a new wrapper, so two reads give
       // distinct managed objects over one native dictionary.
-      return num == 0 ? null : new Dictionary<Type, Object>(num);
+      return fieldValue == 0 ? null : new Dictionary<Type, Object>(fieldValue);
     }
     set
     {
@@ -47,10 +47,10 @@ public class AnimationContainer : Object
   {
     get
     {
-      nint num = *(nint*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(AnimationContainer.NativeFieldInfoPtr__objectWithIds));
+      nint fieldValue = *(nint*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(AnimationContainer.NativeFieldInfoPtr__objectWithIds));
       // Same rule as _objects: zero gives null, and any other value gives a fresh wrapper per
       // read.
-      return num == 0 ? null : new List<AnimationContainer.ObjectWithId>(num);
+      return fieldValue == 0 ? null : new List<AnimationContainer.ObjectWithId>(fieldValue);
     }
     set
     {
@@ -67,11 +67,11 @@ public class AnimationContainer : Object
     nint exc;
     // The pointer comes from the per-T store class, so the native generic method is specialized
     // once for each T and then reused.
-    nint num = IL2CPP.il2cpp_runtime_invoke(AnimationContainer.MethodInfoStoreGeneric_Resolve_Public_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
+    nint returnValue = IL2CPP.il2cpp_runtime_invoke(AnimationContainer.MethodInfoStoreGeneric_Resolve_Public_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
     // A native exception is rethrown before the result pointer is touched, so a failed call never
     // reaches the conversion below.
     Il2CppException.RaiseExceptionIfNecessary(exc);
-    return IL2CPP.PointerToValueGeneric<T>(num, false, true);
+    return IL2CPP.PointerToValueGeneric<T>(returnValue, false, true);
   }
 
   [CallerCount(0)]
@@ -83,9 +83,9 @@ public class AnimationContainer : Object
     // The id is copied into a new native string on every call.
     args[0] = IL2CPP.ManagedStringToIl2Cpp(id);
     nint exc;
-    nint num = IL2CPP.il2cpp_runtime_invoke(AnimationContainer.MethodInfoStoreGeneric_ResolveId_Public_T_String_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
+    nint returnValue = IL2CPP.il2cpp_runtime_invoke(AnimationContainer.MethodInfoStoreGeneric_ResolveId_Public_T_String_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
-    return IL2CPP.PointerToValueGeneric<T>(num, false, true);
+    return IL2CPP.PointerToValueGeneric<T>(returnValue, false, true);
   }
 
   /// <summary>
@@ -195,8 +195,8 @@ public class AnimationContainer : Object
     {
       get
       {
-        nint num = *(nint*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(AnimationContainer.ObjectWithId.NativeFieldInfoPtr_Object));
-        return num == 0 ? null : new Object(num);
+        nint fieldValue = *(nint*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(AnimationContainer.ObjectWithId.NativeFieldInfoPtr_Object));
+        return fieldValue == 0 ? null : new Object(fieldValue);
       }
       set
       {
@@ -209,8 +209,8 @@ public class AnimationContainer : Object
     {
       get
       {
-        nint num = *(nint*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(AnimationContainer.ObjectWithId.NativeFieldInfoPtr_Type));
-        return num == 0 ? null : new Type(num);
+        nint fieldValue = *(nint*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(AnimationContainer.ObjectWithId.NativeFieldInfoPtr_Type));
+        return fieldValue == 0 ? null : new Type(fieldValue);
       }
       set
       {
@@ -288,10 +288,10 @@ public class AnimationContainer : Object
       // A null entry is passed as a zero pointer.
       args[0] = IL2CPP.Il2CppObjectBaseToPtr(s);
       nint exc;
-      nint num = IL2CPP.il2cpp_runtime_invoke(AnimationContainer.ResolveIdClosure<T>.NativeMethodInfoPtr_IsMatch, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
+      nint returnValue = IL2CPP.il2cpp_runtime_invoke(AnimationContainer.ResolveIdClosure<T>.NativeMethodInfoPtr_IsMatch, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
       // The native call returns a boxed bool, which is unboxed here to read the value.
-      return *(bool*) IL2CPP.il2cpp_object_unbox(num);
+      return *(bool*) IL2CPP.il2cpp_object_unbox(returnValue);
     }
 
     [CallerCount(1864)]

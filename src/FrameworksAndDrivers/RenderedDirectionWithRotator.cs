@@ -80,18 +80,18 @@ public class RenderedDirectionWithRotator : ST.Geometry.Domain.IRenderedDirectio
     {
         get
         {
-            var num = (IntPtr) ((byte*) (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__worldDirection));
-            var num2 = Unsafe.Read<IntPtr>((void*) num);
+            var fieldAddress = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__worldDirection));
+            var fieldValue = Unsafe.Read<IntPtr>((void*) fieldAddress);
             IWorldDirection result;
             // A zero slot means the native field is unset; returning null avoids wrapping an
             // invalid pointer.
-            if (num2 == IntPtr.Zero)
+            if (fieldValue == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = new IWorldDirection(num2);
+                result = new IWorldDirection(fieldValue);
             }
             return result;
         }
@@ -109,16 +109,16 @@ public class RenderedDirectionWithRotator : ST.Geometry.Domain.IRenderedDirectio
     {
         get
         {
-            var num = (IntPtr) ((byte*) (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__cameraRotation));
-            var num2 = Unsafe.Read<IntPtr>((void*) num);
+            var fieldAddress = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__cameraRotation));
+            var fieldValue = Unsafe.Read<IntPtr>((void*) fieldAddress);
             ICameraRotation result;
-            if (num2 == IntPtr.Zero)
+            if (fieldValue == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = new ICameraRotation(num2);
+                result = new ICameraRotation(fieldValue);
             }
             return result;
         }

@@ -109,11 +109,11 @@ namespace ST.Animations.FrameworksAndDrivers
 			}
 			set {
 				var offset = IL2CPP.il2cpp_field_get_offset(SpriteAnimationVisible.NativeFieldInfoPtr__spriteRenderer);
-				var num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				var objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// The store goes through the garbage collector's write barrier; writing the
 				// pointer directly could let the collector miss the new reference and free or move
 				// the object.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((byte*) num + (int) offset), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr) ((byte*) objectPtr + (int) offset), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 	}
@@ -206,9 +206,9 @@ namespace ST.Animations.FrameworksAndDrivers
 			}
 			set {
 				var offset = IL2CPP.il2cpp_field_get_offset(SubImageSwitch.NativeFieldInfoPtr__gameObject);
-				var num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				var objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Written through the write barrier so the collector tracks the new reference.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((byte*) num + (int) offset), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr) ((byte*) objectPtr + (int) offset), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 	}

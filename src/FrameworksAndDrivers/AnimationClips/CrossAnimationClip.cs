@@ -40,27 +40,27 @@ public class CrossAnimationClip : Il2CppSystem.Object
 		{
 			// Address of the field slot is the object base plus the runtime-reported offset; the
 			// slot holds a native reference, not the array itself.
-			nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__clips));
-			nint num2 = *(nint*)num;
+			nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__clips));
+			nint fieldValue = *(nint*)fieldAddress;
 			Il2CppReferenceArray<AnimationClip> result;
 			// A zero slot means the native field is unset, so null is returned instead of a
 			// wrapper around a zero pointer.
-			if (num2 != 0)
+			if (fieldValue != 0)
 			{
 				// Each read builds a fresh wrapper over the same native array, so two reads give
 				// distinct managed objects sharing one native array.
-				result = new Il2CppReferenceArray<AnimationClip>(num2);
+				result = new Il2CppReferenceArray<AnimationClip>(fieldValue);
 				return result;
 			}
 			return null;
 		}
 		set
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Reference stores go through the GC write barrier so the native collector sees the
 			// new reference; a plain pointer write could let the array be collected while still
 			// referenced.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__clips)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (nint)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__clips)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -68,20 +68,20 @@ public class CrossAnimationClip : Il2CppSystem.Object
 	{
 		get
 		{
-			nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__flips));
-			nint num2 = *(nint*)num;
+			nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__flips));
+			nint fieldValue = *(nint*)fieldAddress;
 			Il2CppStructArray<bool> result;
-			if (num2 != 0)
+			if (fieldValue != 0)
 			{
-				result = new Il2CppStructArray<bool>(num2);
+				result = new Il2CppStructArray<bool>(fieldValue);
 				return result;
 			}
 			return null;
 		}
 		set
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__flips)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (nint)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__flips)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -89,20 +89,20 @@ public class CrossAnimationClip : Il2CppSystem.Object
 	{
 		get
 		{
-			nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__direction));
-			nint num2 = *(nint*)num;
+			nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__direction));
+			nint fieldValue = *(nint*)fieldAddress;
 			ST.Geometry.Domain.IRenderedDirection result;
-			if (num2 != 0)
+			if (fieldValue != 0)
 			{
-				result = new ST.Geometry.Domain.IRenderedDirection(num2);
+				result = new ST.Geometry.Domain.IRenderedDirection(fieldValue);
 				return result;
 			}
 			return null;
 		}
 		set
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__direction)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (nint)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__direction)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

@@ -38,22 +38,22 @@ public class FaceAnimationClip : Il2CppSystem.Object
 		{
 			// Field address is the object base plus the runtime-reported offset; the slot holds a
 			// native reference to the direction object.
-			nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__faceDirection));
-			nint num2 = *(nint*)num;
+			nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__faceDirection));
+			nint fieldValue = *(nint*)fieldAddress;
 			ST.Geometry.Domain.IRenderedDirection result;
 			// A zero slot means no direction is set, so null is returned rather than wrapping a
 			// zero pointer.
-			if (num2 != 0)
+			if (fieldValue != 0)
 			{
-				result = new ST.Geometry.Domain.IRenderedDirection(num2);
+				result = new ST.Geometry.Domain.IRenderedDirection(fieldValue);
 				return result;
 			}
 			return null;
 		}
 		set
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__faceDirection)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (nint)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__faceDirection)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -63,22 +63,22 @@ public class FaceAnimationClip : Il2CppSystem.Object
 		{
 			// Reads the repositories array reference from its field slot; each read returns a new
 			// wrapper over the same native array.
-			nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__animationClipRepositories));
-			nint num2 = *(nint*)num;
+			nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__animationClipRepositories));
+			nint fieldValue = *(nint*)fieldAddress;
 			Il2CppReferenceArray<ST.Animation.Domain.IAnimationClipRepository> result;
-			if (num2 != 0)
+			if (fieldValue != 0)
 			{
-				result = new Il2CppReferenceArray<ST.Animation.Domain.IAnimationClipRepository>(num2);
+				result = new Il2CppReferenceArray<ST.Animation.Domain.IAnimationClipRepository>(fieldValue);
 				return result;
 			}
 			return null;
 		}
 		set
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Stores through the GC write barrier so the native collector tracks the new
 			// reference.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__animationClipRepositories)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (nint)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__animationClipRepositories)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -86,12 +86,12 @@ public class FaceAnimationClip : Il2CppSystem.Object
 	{
 		get
 		{
-			nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__flips));
-			nint num2 = *(nint*)num;
+			nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__flips));
+			nint fieldValue = *(nint*)fieldAddress;
 			Il2CppStructArray<bool> result;
-			if (num2 != 0)
+			if (fieldValue != 0)
 			{
-				result = new Il2CppStructArray<bool>(num2);
+				result = new Il2CppStructArray<bool>(fieldValue);
 				return result;
 			}
 			return null;
@@ -99,8 +99,8 @@ public class FaceAnimationClip : Il2CppSystem.Object
 		set
 		{
 			// Setting null stores a zero reference, which later reads report as null.
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__flips)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (nint)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__flips)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

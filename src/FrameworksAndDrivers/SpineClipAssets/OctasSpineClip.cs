@@ -79,17 +79,17 @@ public class OctasSpineClip : Object
     {
       // The field address is the object base plus the runtime field offset; the NotNull conversion
       // throws if this wrapper has no native object.
-      IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(OctasSpineClip.NativeFieldInfoPtr__clips);
-      IntPtr pointer = *(IntPtr*) num;
+      IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(OctasSpineClip.NativeFieldInfoPtr__clips);
+      IntPtr pointer = *(IntPtr*) fieldAddress;
       // A zero native reference comes back as null rather than as an empty array wrapper.
       return pointer == IntPtr.Zero ? null : new Il2CppReferenceArray<SpineClipData>(pointer);
     }
     set
     {
-      IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(OctasSpineClip.NativeFieldInfoPtr__clips);
+      IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(OctasSpineClip.NativeFieldInfoPtr__clips);
       // Reference stores go through the GC write barrier so the collector sees the new reference;
       // assigning null stores a zero pointer.
-      IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), num, IL2CPP.Il2CppObjectBaseToPtr(value));
+      IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), fieldAddress, IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 
@@ -97,14 +97,14 @@ public class OctasSpineClip : Object
   {
     get
     {
-      IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(OctasSpineClip.NativeFieldInfoPtr__renderedDirection);
-      IntPtr pointer = *(IntPtr*) num;
+      IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(OctasSpineClip.NativeFieldInfoPtr__renderedDirection);
+      IntPtr pointer = *(IntPtr*) fieldAddress;
       return pointer == IntPtr.Zero ? null : new IRenderedDirection(pointer);
     }
     set
     {
-      IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(OctasSpineClip.NativeFieldInfoPtr__renderedDirection);
-      IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), num, IL2CPP.Il2CppObjectBaseToPtr(value));
+      IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(OctasSpineClip.NativeFieldInfoPtr__renderedDirection);
+      IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), fieldAddress, IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 
@@ -112,15 +112,15 @@ public class OctasSpineClip : Object
   {
     get
     {
-      IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(OctasSpineClip.NativeFieldInfoPtr__useLoop);
-      return *(bool*) num;
+      IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(OctasSpineClip.NativeFieldInfoPtr__useLoop);
+      return *(bool*) fieldAddress;
     }
     set
     {
       // The native bool is one byte, so the flag is written as 1 or 0 rather than as a managed
       // bool.
-      IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(OctasSpineClip.NativeFieldInfoPtr__useLoop);
-      *(sbyte*) num = value ? (sbyte) 1 : (sbyte) 0;
+      IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(OctasSpineClip.NativeFieldInfoPtr__useLoop);
+      *(sbyte*) fieldAddress = value ? (sbyte) 1 : (sbyte) 0;
     }
   }
 
@@ -128,13 +128,13 @@ public class OctasSpineClip : Object
   {
     get
     {
-      IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(OctasSpineClip.NativeFieldInfoPtr__length);
-      return *(float*) num;
+      IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(OctasSpineClip.NativeFieldInfoPtr__length);
+      return *(float*) fieldAddress;
     }
     set
     {
-      IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(OctasSpineClip.NativeFieldInfoPtr__length);
-      *(float*) num = value;
+      IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(OctasSpineClip.NativeFieldInfoPtr__length);
+      *(float*) fieldAddress = value;
     }
   }
 

@@ -85,14 +85,14 @@ public class SaltireSpineClip : Object
   {
     get
     {
-      IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(SaltireSpineClip.NativeFieldInfoPtr__useLoop);
-      return *(bool*) num;
+      IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(SaltireSpineClip.NativeFieldInfoPtr__useLoop);
+      return *(bool*) fieldAddress;
     }
     set
     {
       // Stored as a single byte of 1 or 0 to match the native bool layout.
-      IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(SaltireSpineClip.NativeFieldInfoPtr__useLoop);
-      *(sbyte*) num = value ? (sbyte) 1 : (sbyte) 0;
+      IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(SaltireSpineClip.NativeFieldInfoPtr__useLoop);
+      *(sbyte*) fieldAddress = value ? (sbyte) 1 : (sbyte) 0;
     }
   }
 
@@ -102,17 +102,17 @@ public class SaltireSpineClip : Object
     {
       // Computes the field address from the object pointer and the runtime offset; throws if the
       // wrapper points at nothing.
-      IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(SaltireSpineClip.NativeFieldInfoPtr__clips);
-      IntPtr pointer = *(IntPtr*) num;
+      IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(SaltireSpineClip.NativeFieldInfoPtr__clips);
+      IntPtr pointer = *(IntPtr*) fieldAddress;
       // A null native array maps to null; callers must check before indexing.
       return pointer == IntPtr.Zero ? null : new Il2CppReferenceArray<SpineClipData>(pointer);
     }
     set
     {
-      IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(SaltireSpineClip.NativeFieldInfoPtr__clips);
+      IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(SaltireSpineClip.NativeFieldInfoPtr__clips);
       // Written through the write barrier so the native GC tracks the stored array; null clears
       // the field.
-      IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), num, IL2CPP.Il2CppObjectBaseToPtr(value));
+      IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), fieldAddress, IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 
@@ -120,17 +120,17 @@ public class SaltireSpineClip : Object
   {
     get
     {
-      IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(SaltireSpineClip.NativeFieldInfoPtr__renderedDirection);
-      IntPtr pointer = *(IntPtr*) num;
+      IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(SaltireSpineClip.NativeFieldInfoPtr__renderedDirection);
+      IntPtr pointer = *(IntPtr*) fieldAddress;
       // A zero pointer gives null instead of a wrapper around nothing.
       return pointer == IntPtr.Zero ? null : new IRenderedDirection(pointer);
     }
     set
     {
-      IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(SaltireSpineClip.NativeFieldInfoPtr__renderedDirection);
+      IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(SaltireSpineClip.NativeFieldInfoPtr__renderedDirection);
       // The interface reference is stored through the GC write barrier like any other object
       // reference.
-      IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), num, IL2CPP.Il2CppObjectBaseToPtr(value));
+      IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), fieldAddress, IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 
@@ -138,15 +138,15 @@ public class SaltireSpineClip : Object
   {
     get
     {
-      IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(SaltireSpineClip.NativeFieldInfoPtr__length);
-      return *(float*) num;
+      IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(SaltireSpineClip.NativeFieldInfoPtr__length);
+      return *(float*) fieldAddress;
     }
     set
     {
       // The float is written in place with no range check, so negative or NaN lengths are stored
       // as given.
-      IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(SaltireSpineClip.NativeFieldInfoPtr__length);
-      *(float*) num = value;
+      IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(SaltireSpineClip.NativeFieldInfoPtr__length);
+      *(float*) fieldAddress = value;
     }
   }
 }

@@ -63,14 +63,14 @@ public class SpineClipAsset : ScriptableObject
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* ptr = null;
-            var num = IL2CPP.il2cpp_runtime_invoke(
+            var returnValue = IL2CPP.il2cpp_runtime_invoke(
                 IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
                     NativeMethodInfoPtr_get_ClipLength_Public_Abstract_Virtual_New_get_Single_0),
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The runtime returns the float boxed as an object. Unboxing yields a pointer to the
             // raw value, which is read here as a 4-byte float.
-            return *(float*)(nint)IL2CPP.il2cpp_object_unbox(num);
+            return *(float*)(nint)IL2CPP.il2cpp_object_unbox(returnValue);
         }
     }
 
