@@ -19,13 +19,13 @@ public class DiContainerWrapper : Il2CppSystem.Object
     [CachedScanResults(RefRangeStart = 37580, RefRangeEnd = 37732, XrefRangeStart = 37580, XrefRangeEnd = 37732, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe DiContainerWrapper(Zenject.DiContainer diContainer) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DiContainerWrapper>.NativeClassPtr))
     {
-        IntPtr intPtr;
+        IntPtr exception;
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(diContainer);
         // A native exception comes back through the out pointer and is rethrown as a managed
         // exception on the next line.
-        IL2CPP.il2cpp_runtime_invoke(DiContainerWrapper.NativeMethodInfoPtr__ctor_Public_Void_DiContainer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        IL2CPP.il2cpp_runtime_invoke(DiContainerWrapper.NativeMethodInfoPtr__ctor_Public_Void_DiContainer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [CallerCount(0)]
@@ -34,12 +34,12 @@ public class DiContainerWrapper : Il2CppSystem.Object
     {
         // Throws early when this wrapper has no native object, before any call is made.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr intPtr;
+        IntPtr exception;
         IntPtr* ptr = null;
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DiContainerWrapper.MethodInfoStoreGeneric_Resolve_Public_Virtual_Final_New_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(DiContainerWrapper.MethodInfoStoreGeneric_Resolve_Public_Virtual_Final_New_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
         // The native result is wrapped as T; a zero result becomes null.
-        return IL2CPP.PointerToValueGeneric<T>(intPtr2, false, true);
+        return IL2CPP.PointerToValueGeneric<T>(returnValue, false, true);
     }
 
     [CallerCount(0)]
@@ -47,12 +47,12 @@ public class DiContainerWrapper : Il2CppSystem.Object
     public virtual unsafe T ResolveId<T>(string id) where T : class
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr intPtr;
+        IntPtr exception;
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.ManagedStringToIl2Cpp(id);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DiContainerWrapper.MethodInfoStoreGeneric_ResolveId_Public_Virtual_Final_New_T_String_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
-        return IL2CPP.PointerToValueGeneric<T>(intPtr2, false, true);
+        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(DiContainerWrapper.MethodInfoStoreGeneric_ResolveId_Public_Virtual_Final_New_T_String_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+        return IL2CPP.PointerToValueGeneric<T>(returnValue, false, true);
     }
 
     /// <summary>
@@ -85,15 +85,15 @@ public class DiContainerWrapper : Il2CppSystem.Object
             // The field is read straight from native memory at the runtime-reported offset; a zero
             // pointer maps to null, anything else gets a fresh managed wrapper on each read.
             IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DiContainerWrapper.NativeFieldInfoPtr__diContainer));
-            IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+            IntPtr returnValue = *(IntPtr*)((void*)intPtr);
             Zenject.DiContainer result;
-            if (intPtr2 == 0)
+            if (returnValue == 0)
             {
                 result = null;
             }
             else
             {
-                result = new Zenject.DiContainer(intPtr2);
+                result = new Zenject.DiContainer(returnValue);
             }
             return result;
         }

@@ -33,12 +33,12 @@ namespace ST.Animations.FrameworksAndDrivers
             {
                 // Throws here if this wrapper has no native object, before anything is invoked.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr = default(IntPtr);
+                IntPtr exception = default(IntPtr);
                 void** args = null;
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SimpleAnimationPlayer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out intPtr);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SimpleAnimationPlayer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
                 // A native exception is rethrown before the result pointer is used. A zero result
                 // comes back as null rather than as an empty wrapper.
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 if (!(ptr == IntPtr.Zero))
                 {
                     return new SimpleAnimationPlayer(ptr);
@@ -54,10 +54,10 @@ namespace ST.Animations.FrameworksAndDrivers
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr = default(IntPtr);
+                IntPtr exception = default(IntPtr);
                 void** args = null;
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CriAtomSource, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out intPtr);
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CriAtomSource, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 if (!(ptr == IntPtr.Zero))
                 {
                     return new CriAtomSource(ptr);
@@ -73,10 +73,10 @@ namespace ST.Animations.FrameworksAndDrivers
         {
             // The base call has already allocated the native object. This runs its native
             // constructor on it.
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             void** args = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ctor, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ctor, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         static TimelineAdapter()

@@ -289,14 +289,14 @@ public class FaceAnimationClipAsset : AnimationClipAsset
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = default(IntPtr);
+				IntPtr exception = default(IntPtr);
 				// The getter is invoked by its handle directly, with no virtual lookup, unlike
 				// CreateAnimationClipRepository.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(FaceRenderedDirection.NativeMethodInfoPtr_get_Direction_Public_Virtual_Final_New_get_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+				IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(FaceRenderedDirection.NativeMethodInfoPtr_get_Direction_Public_Virtual_Final_New_get_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				// Checked before the result is unboxed, so a failed call never reaches the unbox.
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// The Vector2 comes back boxed. It is unboxed and copied out by value.
-				return *(UnityEngine.Vector2*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+				return *(UnityEngine.Vector2*)(void*)IL2CPP.il2cpp_object_unbox(returnValue);
 			}
 		}
 

@@ -58,10 +58,10 @@ public class SerializedAnimationSound : Il2CppSystem.Object
     [CachedScanResults(RefRangeStart = 725, RefRangeEnd = 2589, XrefRangeStart = 725, XrefRangeEnd = 2589, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe SerializedAnimationSound() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SerializedAnimationSound>.NativeClassPtr))
     {
-        IntPtr intPtr;
-        IntPtr* intPtr2 = null;
-        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        IntPtr exception;
+        IntPtr* ptr = null;
+        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     public unsafe global::System.Single _normalizedTime
@@ -107,10 +107,10 @@ public class SerializedAnimationSound : Il2CppSystem.Object
     {
         // Fails before the native call when this wrapper has no native object.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr intPtr;
-        IntPtr* intPtr2 = null;
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateNormalizedAnimationSound_Public_NormalizedAnimationSound_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        IntPtr exception;
+        IntPtr* ptr = null;
+        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateNormalizedAnimationSound_Public_NormalizedAnimationSound_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
         return (value == IntPtr.Zero) ? null : new global::ST.Animations.ApplicationBusinessRules.NormalizedAnimationSound(value);
     }
 }

@@ -89,13 +89,13 @@ public class WalkAnimationClipAsset : AnimationClipAsset
     public override unsafe global::ST.Animation.Domain.IAnimationClipRepository CreateAnimationClipRepository(global::ST.Animations.FrameworksAndDrivers.IAnimationContainer container)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr intPtr;
+        IntPtr exception;
         // One-slot argument buffer holding the container's native pointer. A null container is
         // passed as zero rather than rejected here.
         IntPtr* ptr = stackalloc nint[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(container);
-        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CreateAnimationClipRepository_Public_Virtual_IAnimationClipRepository_IAnimationContainer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CreateAnimationClipRepository_Public_Virtual_IAnimationClipRepository_IAnimationContainer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
         // Returned as an interface wrapper, or null when the native method returns no repository.
         return (obj == IntPtr.Zero) ? null : new global::ST.Animation.Domain.IAnimationClipRepository(obj);
     }
@@ -108,9 +108,9 @@ public class WalkAnimationClipAsset : AnimationClipAsset
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe WalkAnimationClipAsset() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<WalkAnimationClipAsset>.NativeClassPtr))
     {
-        IntPtr intPtr;
-        IntPtr* intPtr2 = null;
-        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        IntPtr exception;
+        IntPtr* ptr = null;
+        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 }

@@ -28,11 +28,11 @@ namespace ST.Animations.FrameworksAndDrivers.SpineClipAssets
         {
             // Throws on a null native pointer before the invoke is attempted.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr;
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetClipData_Public_Virtual_Final_New_SpineClipData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+            IntPtr exception;
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetClipData_Public_Virtual_Final_New_SpineClipData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             // Rethrows any exception raised on the native side as a managed one, so no result is
             // read after a native failure.
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             return __result == IntPtr.Zero ? null : new ST.Animations.ApplicationBusinessRules.SpineClipData(__result);
         }
         
@@ -40,9 +40,9 @@ namespace ST.Animations.FrameworksAndDrivers.SpineClipAssets
         public unsafe virtual float GetLength()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr;
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLength_Public_Virtual_Final_New_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr exception;
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLength_Public_Virtual_Final_New_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native call returns a boxed float; unboxing yields a pointer to the value, which
             // is read directly.
             return *(float*) IL2CPP.il2cpp_object_unbox(__result);
