@@ -84,7 +84,7 @@ public class DiContainerWrapper : Il2CppSystem.Object
         {
             // The field is read straight from native memory at the runtime-reported offset; a zero
             // pointer maps to null, anything else gets a fresh managed wrapper on each read.
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DiContainerWrapper.NativeFieldInfoPtr__diContainer));
+            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DiContainerWrapper.NativeFieldInfoPtr__diContainer));
             IntPtr returnValue = *(IntPtr*)((void*)intPtr);
             Zenject.DiContainer result;
             if (returnValue == 0)
@@ -102,7 +102,7 @@ public class DiContainerWrapper : Il2CppSystem.Object
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Writes go through the GC write barrier so the native collector sees the new
             // reference; a null value stores zero.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(DiContainerWrapper.NativeFieldInfoPtr__diContainer)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(DiContainerWrapper.NativeFieldInfoPtr__diContainer)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 

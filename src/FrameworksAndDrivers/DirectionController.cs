@@ -127,14 +127,14 @@ public class DirectionController : Il2CppSystem.Object
         {
             // Field offset is asked of the runtime on every access rather than cached, then added
             // to the object's base address.
-            IntPtr intPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long) (int) IL2CPP.il2cpp_field_get_offset(DirectionController.NativeFieldInfoPtr__worldDirection));
+            IntPtr intPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(DirectionController.NativeFieldInfoPtr__worldDirection));
             return *(UnityEngine.Vector2*) intPtr;
         }
         set
         {
             // Plain store is enough here because Vector2 is a value type with no object references
             // for the garbage collector to track.
-            IntPtr intPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long) (int) IL2CPP.il2cpp_field_get_offset(DirectionController.NativeFieldInfoPtr__worldDirection));
+            IntPtr intPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(DirectionController.NativeFieldInfoPtr__worldDirection));
             *(UnityEngine.Vector2*) intPtr = value;
         }
     }
@@ -143,7 +143,7 @@ public class DirectionController : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long) (int) IL2CPP.il2cpp_field_get_offset(DirectionController.NativeFieldInfoPtr__rotator));
+            IntPtr intPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(DirectionController.NativeFieldInfoPtr__rotator));
             // The field holds a raw object pointer; zero is mapped to null below.
             IntPtr fieldValue = *(IntPtr*) intPtr;
             ST.Cameras.Domain.ICameraRotation result;
@@ -160,7 +160,7 @@ public class DirectionController : Il2CppSystem.Object
         set
         {
             IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = (IntPtr) ((byte*) intPtr2 + (long) (int) IL2CPP.il2cpp_field_get_offset(DirectionController.NativeFieldInfoPtr__rotator));
+            IntPtr intPtr = (IntPtr) ((byte*) intPtr2 + (int) IL2CPP.il2cpp_field_get_offset(DirectionController.NativeFieldInfoPtr__rotator));
             // Reference fields must be written through the write barrier so the garbage collector
             // sees the new reference; a plain pointer store could let the referenced object be
             // collected or missed.

@@ -57,7 +57,7 @@ public class Flippable : Il2CppSystem.Object, ST.Animation.Domain.IFlippable
     {
         get
         {
-            IntPtr intPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long) (int) IL2CPP.il2cpp_field_get_offset(Flippable.NativeFieldInfoPtr_spriteRenderer));
+            IntPtr intPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(Flippable.NativeFieldInfoPtr_spriteRenderer));
             IntPtr fieldValue = *(IntPtr*) intPtr;
             UnityEngine.SpriteRenderer result;
             // A zero pointer is returned as null instead of a wrapper around nothing.
@@ -74,7 +74,7 @@ public class Flippable : Il2CppSystem.Object, ST.Animation.Domain.IFlippable
         set
         {
             IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = (IntPtr) ((byte*) intPtr2 + (long) (int) IL2CPP.il2cpp_field_get_offset(Flippable.NativeFieldInfoPtr_spriteRenderer));
+            IntPtr intPtr = (IntPtr) ((byte*) intPtr2 + (int) IL2CPP.il2cpp_field_get_offset(Flippable.NativeFieldInfoPtr_spriteRenderer));
             // Written through the write barrier because the field holds an object reference; null
             // stores a zero pointer.
             IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr2, intPtr, IL2CPP.Il2CppObjectBaseToPtr(value));

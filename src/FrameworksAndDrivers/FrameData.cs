@@ -68,7 +68,7 @@ public class FrameData<DataType> : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long) (int) IL2CPP.il2cpp_field_get_offset(FrameData<DataType>.NativeFieldInfoPtr_datas));
+            IntPtr intPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(FrameData<DataType>.NativeFieldInfoPtr_datas));
             // Wraps the raw array pointer each time; the wrapper views native memory rather than
             // holding a copy.
             return Il2CppArrayBase<DataType>.WrapNativeGenericArrayPointer(*(IntPtr*) intPtr);
@@ -76,7 +76,7 @@ public class FrameData<DataType> : Il2CppSystem.Object
         set
         {
             IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = (IntPtr) ((byte*) intPtr2 + (long) (int) IL2CPP.il2cpp_field_get_offset(FrameData<DataType>.NativeFieldInfoPtr_datas));
+            IntPtr intPtr = (IntPtr) ((byte*) intPtr2 + (int) IL2CPP.il2cpp_field_get_offset(FrameData<DataType>.NativeFieldInfoPtr_datas));
             // Array field holds an object reference, so it goes through the write barrier.
             IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr2, intPtr, IL2CPP.Il2CppObjectBaseToPtr(value));
         }
@@ -86,14 +86,14 @@ public class FrameData<DataType> : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long) (int) IL2CPP.il2cpp_field_get_offset(FrameData<DataType>.NativeFieldInfoPtr_time));
+            IntPtr intPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(FrameData<DataType>.NativeFieldInfoPtr_time));
             // time is stored natively as a double while frameRate is a float; reads return the raw
             // value with no conversion.
             return *(double*) intPtr;
         }
         set
         {
-            IntPtr intPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long) (int) IL2CPP.il2cpp_field_get_offset(FrameData<DataType>.NativeFieldInfoPtr_time));
+            IntPtr intPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(FrameData<DataType>.NativeFieldInfoPtr_time));
             *(double*) intPtr = value;
         }
     }
@@ -102,13 +102,13 @@ public class FrameData<DataType> : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long) (int) IL2CPP.il2cpp_field_get_offset(FrameData<DataType>.NativeFieldInfoPtr_curFrame));
+            IntPtr intPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(FrameData<DataType>.NativeFieldInfoPtr_curFrame));
             // curFrame is read as a raw int; no bounds check against the data array is made here.
             return *(int*) intPtr;
         }
         set
         {
-            IntPtr intPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long) (int) IL2CPP.il2cpp_field_get_offset(FrameData<DataType>.NativeFieldInfoPtr_curFrame));
+            IntPtr intPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(FrameData<DataType>.NativeFieldInfoPtr_curFrame));
             *(int*) intPtr = value;
         }
     }
@@ -117,12 +117,12 @@ public class FrameData<DataType> : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long) (int) IL2CPP.il2cpp_field_get_offset(FrameData<DataType>.NativeFieldInfoPtr_frameRate));
+            IntPtr intPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(FrameData<DataType>.NativeFieldInfoPtr_frameRate));
             return *(float*) intPtr;
         }
         set
         {
-            IntPtr intPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long) (int) IL2CPP.il2cpp_field_get_offset(FrameData<DataType>.NativeFieldInfoPtr_frameRate));
+            IntPtr intPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(FrameData<DataType>.NativeFieldInfoPtr_frameRate));
             *(float*) intPtr = value;
         }
     }

@@ -129,7 +129,7 @@ namespace ST.Animations.FrameworksAndDrivers
             }
             set
             {
-                *(byte*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LoopAnimatableDecorator.NativeFieldInfoPtr_UseInfiniteRoop)) = (value ? (byte)1 : (byte)0);
+                *(byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LoopAnimatableDecorator.NativeFieldInfoPtr_UseInfiniteRoop)) = (value ? (byte)1 : (byte)0);
             }
         }
 

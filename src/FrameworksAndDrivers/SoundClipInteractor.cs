@@ -45,7 +45,7 @@ namespace ST.Animations.FrameworksAndDrivers
             {
                 // The field address is the object base plus the runtime-reported offset; it is
                 // looked up on every access instead of being hardcoded.
-                nint fieldAddress = (nint)((byte*)(void*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SoundClipInteractor.NativeFieldInfoPtr__soundPlayer));
+                nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SoundClipInteractor.NativeFieldInfoPtr__soundPlayer));
                 nint objectPtr = *(nint*)fieldAddress;
                 ST.Sounds.Domain.ISoundPlayer result;
                 // A zero pointer means the native field is null, so null is returned rather than a
@@ -65,7 +65,7 @@ namespace ST.Animations.FrameworksAndDrivers
                 nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Reference fields must be written through the GC write barrier so the collector
                 // sees the new reference; a plain pointer store could let it be collected.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (nint)((byte*)(void*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(SoundClipInteractor.NativeFieldInfoPtr__soundPlayer)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (nint)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(SoundClipInteractor.NativeFieldInfoPtr__soundPlayer)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -73,7 +73,7 @@ namespace ST.Animations.FrameworksAndDrivers
         {
             get
             {
-                nint fieldAddress = (nint)((byte*)(void*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SoundClipInteractor.NativeFieldInfoPtr__animationSounds));
+                nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SoundClipInteractor.NativeFieldInfoPtr__animationSounds));
                 nint objectPtr = *(nint*)fieldAddress;
                 Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<ST.Animations.ApplicationBusinessRules.AnimationSound> result;
                 if (objectPtr != 0)
@@ -91,7 +91,7 @@ namespace ST.Animations.FrameworksAndDrivers
             set
             {
                 nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (nint)((byte*)(void*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(SoundClipInteractor.NativeFieldInfoPtr__animationSounds)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (nint)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(SoundClipInteractor.NativeFieldInfoPtr__animationSounds)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -99,14 +99,14 @@ namespace ST.Animations.FrameworksAndDrivers
         {
             get
             {
-                nint fieldAddress = (nint)((byte*)(void*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SoundClipInteractor.NativeFieldInfoPtr__length));
+                nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SoundClipInteractor.NativeFieldInfoPtr__length));
                 // Value-type fields are read and written in place with no barrier, since they hold
                 // no object reference.
                 return *(float*)fieldAddress;
             }
             set
             {
-                *(float*)((byte*)(void*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SoundClipInteractor.NativeFieldInfoPtr__length)) = value;
+                *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SoundClipInteractor.NativeFieldInfoPtr__length)) = value;
             }
         }
 
@@ -114,12 +114,12 @@ namespace ST.Animations.FrameworksAndDrivers
         {
             get
             {
-                nint fieldAddress = (nint)((byte*)(void*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SoundClipInteractor.NativeFieldInfoPtr__curTime));
+                nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SoundClipInteractor.NativeFieldInfoPtr__curTime));
                 return *(float*)fieldAddress;
             }
             set
             {
-                *(float*)((byte*)(void*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SoundClipInteractor.NativeFieldInfoPtr__curTime)) = value;
+                *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SoundClipInteractor.NativeFieldInfoPtr__curTime)) = value;
             }
         }
 

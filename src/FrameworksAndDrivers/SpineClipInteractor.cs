@@ -39,7 +39,7 @@ namespace ST.Animations.FrameworksAndDrivers
         {
             get
             {
-                nint fieldAddress = (nint)((byte*)(void*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SpineClipInteractor.NativeFieldInfoPtr__skeletonAnimation));
+                nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SpineClipInteractor.NativeFieldInfoPtr__skeletonAnimation));
                 nint objectPtr = *(nint*)fieldAddress;
                 Spine.Unity.SkeletonAnimation result;
                 // A zero field pointer maps to null, so a missing skeleton animation reads as null
@@ -57,7 +57,7 @@ namespace ST.Animations.FrameworksAndDrivers
             set
             {
                 nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (nint)((byte*)(void*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(SpineClipInteractor.NativeFieldInfoPtr__skeletonAnimation)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (nint)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(SpineClipInteractor.NativeFieldInfoPtr__skeletonAnimation)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -65,7 +65,7 @@ namespace ST.Animations.FrameworksAndDrivers
         {
             get
             {
-                nint fieldAddress = (nint)((byte*)(void*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SpineClipInteractor.NativeFieldInfoPtr__spineClipRepository));
+                nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SpineClipInteractor.NativeFieldInfoPtr__spineClipRepository));
                 nint objectPtr = *(nint*)fieldAddress;
                 ST.Animations.ApplicationBusinessRules.ISpineClipRepository result;
                 if (objectPtr != 0)
@@ -81,7 +81,7 @@ namespace ST.Animations.FrameworksAndDrivers
             set
             {
                 nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (nint)((byte*)(void*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(SpineClipInteractor.NativeFieldInfoPtr__spineClipRepository)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (nint)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(SpineClipInteractor.NativeFieldInfoPtr__spineClipRepository)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -89,7 +89,7 @@ namespace ST.Animations.FrameworksAndDrivers
         {
             get
             {
-                nint fieldAddress = (nint)((byte*)(void*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SpineClipInteractor.NativeFieldInfoPtr__preAnimationName));
+                nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SpineClipInteractor.NativeFieldInfoPtr__preAnimationName));
                 // Each read builds a new managed string copy, so repeated reads in a loop allocate
                 // each time.
                 return IL2CPP.Il2CppStringToManaged(*(nint*)fieldAddress);
@@ -99,7 +99,7 @@ namespace ST.Animations.FrameworksAndDrivers
                 nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The managed value is turned into a new native string before the barrier write,
                 // so later changes on either side are not shared.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (nint)((byte*)(void*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(SpineClipInteractor.NativeFieldInfoPtr__preAnimationName)), IL2CPP.ManagedStringToIl2Cpp(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (nint)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(SpineClipInteractor.NativeFieldInfoPtr__preAnimationName)), IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 

@@ -33,7 +33,7 @@ namespace ST.Animations.FrameworksAndDrivers
             {
                 // The renderer field is found from the runtime offset on each access, so layout
                 // changes in the native class need no change here.
-                nint fieldAddress = (nint)((byte*)(void*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SpineClipVisible.NativeFieldInfoPtr__meshRenderer));
+                nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SpineClipVisible.NativeFieldInfoPtr__meshRenderer));
                 nint objectPtr = *(nint*)fieldAddress;
                 UnityEngine.MeshRenderer result;
                 // A zero pointer maps to null. A non-zero one is wrapped even if the Unity object
@@ -53,7 +53,7 @@ namespace ST.Animations.FrameworksAndDrivers
                 nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Writing the renderer goes through the GC write barrier so the native object
                 // keeps the new reference alive.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (nint)((byte*)(void*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(SpineClipVisible.NativeFieldInfoPtr__meshRenderer)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (nint)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(SpineClipVisible.NativeFieldInfoPtr__meshRenderer)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 

@@ -110,7 +110,7 @@ namespace ST.Animations.FrameworksAndDrivers
             {
                 // Reads the stored reference at the field's runtime offset without calling any
                 // native getter, unlike the SimpleAnimationPlayer property.
-                IntPtr pointer = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_baseTransform));
+                IntPtr pointer = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_baseTransform));
                 IntPtr intPtr = *(IntPtr*)pointer;
                 if (!(intPtr == IntPtr.Zero))
                 {
@@ -123,7 +123,7 @@ namespace ST.Animations.FrameworksAndDrivers
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Stores go through the GC write barrier so the collector sees the new reference.
                 // The non-throwing conversion lets a null value clear the field.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(nint)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_baseTransform)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_baseTransform)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -131,7 +131,7 @@ namespace ST.Animations.FrameworksAndDrivers
         {
             get
             {
-                IntPtr pointer = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_simpleAnimationPlayer));
+                IntPtr pointer = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_simpleAnimationPlayer));
                 IntPtr intPtr = *(IntPtr*)pointer;
                 if (!(intPtr == IntPtr.Zero))
                 {
@@ -144,7 +144,7 @@ namespace ST.Animations.FrameworksAndDrivers
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Same barrier rule as baseTransform. A plain pointer write here could leave the
                 // referenced object unseen by the collector.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(nint)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_simpleAnimationPlayer)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_simpleAnimationPlayer)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -152,7 +152,7 @@ namespace ST.Animations.FrameworksAndDrivers
         {
             get
             {
-                IntPtr pointer = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__criAtomSource));
+                IntPtr pointer = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__criAtomSource));
                 IntPtr intPtr = *(IntPtr*)pointer;
                 if (!(intPtr == IntPtr.Zero))
                 {
@@ -163,7 +163,7 @@ namespace ST.Animations.FrameworksAndDrivers
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(nint)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__criAtomSource)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__criAtomSource)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
     }

@@ -70,12 +70,12 @@ public class SerializedAnimationSound : Il2CppSystem.Object
         {
             // Read and written in place at the native field offset, with no copy kept on the
             // managed side.
-            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__normalizedTime));
+            IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__normalizedTime));
             return *(float*)ptr;
         }
         set
         {
-            *(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__normalizedTime)) = value;
+            *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__normalizedTime)) = value;
         }
     }
 
@@ -83,7 +83,7 @@ public class SerializedAnimationSound : Il2CppSystem.Object
     {
         get
         {
-            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__soundData));
+            IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__soundData));
             IntPtr value = *(IntPtr*)(void*)ptr;
             // A zero native reference yields null rather than a wrapper around zero.
             return (value == IntPtr.Zero) ? null : new global::CriwareExtensions.SerializedSoundData(value);
@@ -93,7 +93,7 @@ public class SerializedAnimationSound : Il2CppSystem.Object
             // Stores through the GC write barrier so the collector sees the new reference. Null is
             // accepted here and clears the field.
             IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)(void*)value2 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__soundData)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)value2 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__soundData)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 

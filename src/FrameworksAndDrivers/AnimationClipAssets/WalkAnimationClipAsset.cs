@@ -52,7 +52,7 @@ public class WalkAnimationClipAsset : AnimationClipAsset
     {
         get
         {
-            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__idle));
+            IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__idle));
             IntPtr value = *(IntPtr*)(void*)ptr;
             return (value == IntPtr.Zero) ? null : new global::ST.Animations.FrameworksAndDrivers.AnimationClipAssets.AnimationClipAsset(value);
         }
@@ -61,7 +61,7 @@ public class WalkAnimationClipAsset : AnimationClipAsset
             // The write barrier keeps the collector aware of the stored reference. Passing null
             // clears the field.
             IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)(void*)value2 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__idle)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)value2 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__idle)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -69,14 +69,14 @@ public class WalkAnimationClipAsset : AnimationClipAsset
     {
         get
         {
-            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__move));
+            IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__move));
             IntPtr value = *(IntPtr*)(void*)ptr;
             return (value == IntPtr.Zero) ? null : new global::ST.Animations.FrameworksAndDrivers.AnimationClipAssets.AnimationClipAsset(value);
         }
         set
         {
             IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)(void*)value2 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__move)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)value2 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__move)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 

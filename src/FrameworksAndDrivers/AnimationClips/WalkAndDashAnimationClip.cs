@@ -34,7 +34,7 @@ public class WalkAndDashAnimationClip : Object
     {
         get
         {
-            nint intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__worldDirection));
+            nint intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__worldDirection));
             IntPtr intPtr2 = *(IntPtr*)intPtr;
             // A zero pointer in the native field comes back as null; otherwise a fresh wrapper is
             // created on each read, so two reads need not return the same managed object.
@@ -46,7 +46,7 @@ public class WalkAndDashAnimationClip : Object
             IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
             // Reference fields are written through the GC write barrier rather than a raw store,
             // so the native collector sees the new reference; a null value stores a zero pointer.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)(void*)obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__worldDirection)), ptr);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__worldDirection)), ptr);
         }
     }
 
@@ -54,7 +54,7 @@ public class WalkAndDashAnimationClip : Object
     {
         get
         {
-            nint intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__walkAnimation));
+            nint intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__walkAnimation));
             IntPtr intPtr2 = *(IntPtr*)intPtr;
             return (intPtr2 == IntPtr.Zero) ? null : new IAnimationClipRepository(intPtr2);
         }
@@ -62,7 +62,7 @@ public class WalkAndDashAnimationClip : Object
         {
             IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)(void*)obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__walkAnimation)), ptr);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__walkAnimation)), ptr);
         }
     }
 
@@ -70,7 +70,7 @@ public class WalkAndDashAnimationClip : Object
     {
         get
         {
-            nint intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__runAnimation));
+            nint intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__runAnimation));
             IntPtr intPtr2 = *(IntPtr*)intPtr;
             return (intPtr2 == IntPtr.Zero) ? null : new IAnimationClipRepository(intPtr2);
         }
@@ -78,7 +78,7 @@ public class WalkAndDashAnimationClip : Object
         {
             IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)(void*)obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__runAnimation)), ptr);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__runAnimation)), ptr);
         }
     }
 
@@ -91,8 +91,8 @@ public class WalkAndDashAnimationClip : Object
         get
         {
             IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint intPtr = (IntPtr)((byte*)(void*)obj + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__runThreshold));
-            byte* value = (byte*)(void*)intPtr;
+            nint intPtr = (IntPtr)((byte*)obj + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__runThreshold));
+            byte* value = (byte*)intPtr;
             // The threshold is a plain value field, so it is read and written in place with no
             // write barrier or wrapper.
             return *(float*)value;
@@ -100,8 +100,8 @@ public class WalkAndDashAnimationClip : Object
         set
         {
             IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint intPtr = (IntPtr)((byte*)(void*)obj + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__runThreshold));
-            byte* value2 = (byte*)(void*)intPtr;
+            nint intPtr = (IntPtr)((byte*)obj + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__runThreshold));
+            byte* value2 = (byte*)intPtr;
             *(float*)value2 = value;
         }
     }

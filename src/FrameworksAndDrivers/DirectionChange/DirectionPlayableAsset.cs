@@ -26,12 +26,12 @@ public class DirectionPlayableAsset : UnityEngine.Playables.PlayableAsset
 	{
 		get
 		{
-			nint fieldPtr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::ST.Animations.FrameworksAndDrivers.DirectionChange.DirectionPlayableAsset.NativeFieldInfoPtr_directionVector));
+			nint fieldPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::ST.Animations.FrameworksAndDrivers.DirectionChange.DirectionPlayableAsset.NativeFieldInfoPtr_directionVector));
 			return *(UnityEngine.Vector2*)fieldPtr;
 		}
 		set
 		{
-			*(UnityEngine.Vector2*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::ST.Animations.FrameworksAndDrivers.DirectionChange.DirectionPlayableAsset.NativeFieldInfoPtr_directionVector)) = value;
+			*(UnityEngine.Vector2*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::ST.Animations.FrameworksAndDrivers.DirectionChange.DirectionPlayableAsset.NativeFieldInfoPtr_directionVector)) = value;
 		}
 	}
 	private static readonly nint NativeFieldInfoPtr_directionVector;

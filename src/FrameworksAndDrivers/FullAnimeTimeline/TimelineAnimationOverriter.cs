@@ -31,12 +31,12 @@ public class TimelineAnimationOverriter : UnityEngine.MonoBehaviour
 	{
 		get
 		{
-			nint fieldPtr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TimelineAnimationOverriter.NativeFieldInfoPtr_playable));
+			nint fieldPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TimelineAnimationOverriter.NativeFieldInfoPtr_playable));
 			return *(UnityEngine.Playables.Playable*)fieldPtr;
 		}
 		set
 		{
-			*(UnityEngine.Playables.Playable*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TimelineAnimationOverriter.NativeFieldInfoPtr_playable)) = value;
+			*(UnityEngine.Playables.Playable*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TimelineAnimationOverriter.NativeFieldInfoPtr_playable)) = value;
 		}
 	}
 	/// <summary>
@@ -47,12 +47,12 @@ public class TimelineAnimationOverriter : UnityEngine.MonoBehaviour
 	{
 		get
 		{
-			nint fieldPtr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TimelineAnimationOverriter.NativeFieldInfoPtr_info));
+			nint fieldPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TimelineAnimationOverriter.NativeFieldInfoPtr_info));
 			return *(UnityEngine.Playables.FrameData*)fieldPtr;
 		}
 		set
 		{
-			*(UnityEngine.Playables.FrameData*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TimelineAnimationOverriter.NativeFieldInfoPtr_info)) = value;
+			*(UnityEngine.Playables.FrameData*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TimelineAnimationOverriter.NativeFieldInfoPtr_info)) = value;
 		}
 	}
 	/// <summary>
@@ -63,7 +63,7 @@ public class TimelineAnimationOverriter : UnityEngine.MonoBehaviour
 	{
 		get
 		{
-			nint fieldPtr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TimelineAnimationOverriter.NativeFieldInfoPtr_playerData));
+			nint fieldPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TimelineAnimationOverriter.NativeFieldInfoPtr_playerData));
 			nint valuePtr = *(nint*)fieldPtr;
 			// A zero native pointer comes back as managed null rather than as a wrapper around
 			// nothing.
@@ -86,7 +86,7 @@ public class TimelineAnimationOverriter : UnityEngine.MonoBehaviour
 	{
 		get
 		{
-			nint fieldPtr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TimelineAnimationOverriter.NativeFieldInfoPtr_timelineClips));
+			nint fieldPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TimelineAnimationOverriter.NativeFieldInfoPtr_timelineClips));
 			nint valuePtr = *(nint*)fieldPtr;
 			return valuePtr == 0 ? null : new Il2CppSystem.Collections.Generic.IEnumerable<UnityEngine.Timeline.TimelineClip>(valuePtr);
 		}
@@ -103,12 +103,12 @@ public class TimelineAnimationOverriter : UnityEngine.MonoBehaviour
 	{
 		get
 		{
-			nint fieldPtr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TimelineAnimationOverriter.NativeFieldInfoPtr_CanDelayProcessFrame));
+			nint fieldPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TimelineAnimationOverriter.NativeFieldInfoPtr_CanDelayProcessFrame));
 			return *(bool*)fieldPtr;
 		}
 		set
 		{
-			*(bool*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TimelineAnimationOverriter.NativeFieldInfoPtr_CanDelayProcessFrame)) = value;
+			*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TimelineAnimationOverriter.NativeFieldInfoPtr_CanDelayProcessFrame)) = value;
 		}
 	}
 	private static readonly nint NativeFieldInfoPtr_playable;

@@ -248,7 +248,7 @@ public class FullSpineClipAsset : SpineClipAsset
     {
         // A field's address is the native object pointer plus the field offset reported by the
         // runtime. The offset is looked up again on every access and is never cached here.
-        return (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(fieldInfoPtr));
+        return (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(fieldInfoPtr));
     }
 
     private unsafe IntPtr ReadReferenceField(IntPtr fieldInfoPtr)
@@ -276,7 +276,7 @@ public class FullSpineClipAsset : SpineClipAsset
         // The GC write barrier lets the runtime's collector see the new reference. A raw pointer
         // store would skip that and could leave the stored object unmarked. A null value stores a
         // zero pointer, which clears the field.
-        IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)(void*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(fieldInfoPtr)), IL2CPP.Il2CppObjectBaseToPtr(value));
+        IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(fieldInfoPtr)), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
 
     private static readonly IntPtr NativeFieldInfoPtr__useSaltire;
